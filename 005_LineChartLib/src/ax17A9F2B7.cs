@@ -1,0 +1,352 @@
+namespace LineChartLib {
+    
+    
+    /// <summary>
+    /// This class receives the control's outgoing events through the _DLineChartEvents dispatch
+    /// interface and forwards each one to a single managed delegate. It is hidden from the type
+    /// library and exposes no class interface, so COM sees it only through the events interface.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _DLineChartEvents_SinkHelper : _DLineChartEvents {
+        
+        /// <summary>
+        /// Each delegate field stays null until a handler is attached. Every sink method checks its
+        /// own field, so an event with no handler is dropped without effect.
+        /// </summary>
+        public _DLineChartEvents_ClickEventHandler m_ClickDelegate;
+
+        public _DLineChartEvents_DblClickEventHandler m_DblClickDelegate;
+
+        public _DLineChartEvents_MouseDownEventHandler m_MouseDownDelegate;
+
+        public _DLineChartEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+
+        public _DLineChartEvents_MouseUpEventHandler m_MouseUpDelegate;
+
+        /// <summary>
+        /// This holds the connection-point cookie for this sink. It is set to 0 here and stays 0
+        /// until a connection is made. Detaching the sink needs the same cookie value.
+        /// </summary>
+        public int m_dwCookie;
+
+        /// <summary>
+        /// The control calls this method, not host code. Because the field is read only once, a
+        /// handler removed on another thread between the check and the call could still run one
+        /// more time.
+        /// </summary>
+        public void Click() {
+            if ((this.m_ClickDelegate != null)) {
+                this.m_ClickDelegate();
+                return;
+            }
+        }
+
+        public void DblClick() {
+            if ((this.m_DblClickDelegate != null)) {
+                this.m_DblClickDelegate();
+                return;
+            }
+        }
+
+        /// <summary>
+        /// The parameters follow the order of the events interface: button, shift state, x, then y.
+        /// The x and y values are pixel positions, as the stdole.OLE_XPOS_PIXELS and
+        /// OLE_YPOS_PIXELS aliases show. The short letter names carry no meaning of their own, and
+        /// only their position matters.
+        /// </summary>
+        public void MouseDown(short a, short b, int c, int d) {
+            if ((this.m_MouseDownDelegate != null)) {
+                this.m_MouseDownDelegate(a, b, c, d);
+                return;
+            }
+        }
+
+        public void MouseMove(short a, short b, int c, int d) {
+            if ((this.m_MouseMoveDelegate != null)) {
+                this.m_MouseMoveDelegate(a, b, c, d);
+                return;
+            }
+        }
+
+        public void MouseUp(short a, short b, int c, int d) {
+            if ((this.m_MouseUpDelegate != null)) {
+                this.m_MouseUpDelegate(a, b, c, d);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// The constructor is internal so that only this assembly creates sinks. The explicit nulls
+        /// and zero match what the runtime would assign anyway.
+        /// </summary>
+        internal _DLineChartEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+            this.m_ClickDelegate = null;
+            this.m_DblClickDelegate = null;
+            this.m_MouseDownDelegate = null;
+            this.m_MouseMoveDelegate = null;
+            this.m_MouseUpDelegate = null;
+        }
+    }
+    
+    /// <summary>
+    /// ComImport means the runtime creates the control through its CLSID and does not run any
+    /// managed constructor. The extern members have no managed body, and each call is dispatched to
+    /// the COM object.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("LineChartLib._DLineChartEvents\0\0")]
+    [System.Runtime.InteropServices.GuidAttribute("0A587406-600F-11D1-A6B9-0000E81780D3")]
+    public class LineChartClass : _DLineChart, LineChart, _DLineChartEvents_Event {
+        
+        /// <summary>
+        /// The dispatch ids 41 through 63 must match the control's type library exactly. Calls are
+        /// bound by id, so a wrong or swapped id calls a different member without any error.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        public virtual extern void FillPen1(ref double LineChartBuffer);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(42)]
+        public virtual extern void FillPen2(ref double LineChartBuffer);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(43)]
+        public virtual extern void FillPen3(ref double LineChartBuffer);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
+        public virtual extern void FillPen4(ref double LineChartBuffer);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
+        public virtual extern bool ShowPropertyPages();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(46)]
+        public virtual extern bool ShowPen1PropertyPage();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(47)]
+        public virtual extern bool ShowPen2PropertyPage();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(48)]
+        public virtual extern bool ShowPen3PropertyPage();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(49)]
+        public virtual extern bool ShowPen4PropertyPage();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        public virtual extern bool ShowGridPropertyPage();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(51)]
+        public virtual extern bool ShowZonesPropertyPage();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(52)]
+        public virtual extern bool ShowColorsPropertyPage();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(53)]
+        public virtual extern bool ShowAboutPropertyPage();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(54)]
+        public virtual extern void Draw();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(55)]
+        public virtual extern void FillPen(short Pen, ref double LineChartBuffer);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(56)]
+        public virtual extern void ScrollPen(short Pen, double SampleValue);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(57)]
+        public virtual extern void ScrollPen1(double SampleValue);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(58)]
+        public virtual extern void ScrollPen2(double SampleValue);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(59)]
+        public virtual extern void ScrollPen3(double SampleValue);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(60)]
+        public virtual extern void ScrollPen4(double SampleValue);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(61)]
+        public virtual extern double GetPenAverage(short Pen);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(62)]
+        public virtual extern double GetPenValue(short Pen, short sample);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        [System.Runtime.InteropServices.DispIdAttribute(63)]
+        public virtual extern bool SetPenValue(short Pen, short sample, double value);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0A587404-600F-11D1-A6B9-0000E81780D3")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DLineChart {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void FillPen1(ref double LineChartBuffer);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(42)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void FillPen2(ref double LineChartBuffer);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(43)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void FillPen3(ref double LineChartBuffer);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void FillPen4(ref double LineChartBuffer);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        bool ShowPropertyPages();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(46)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        bool ShowPen1PropertyPage();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(47)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        bool ShowPen2PropertyPage();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(48)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        bool ShowPen3PropertyPage();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(49)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        bool ShowPen4PropertyPage();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        bool ShowGridPropertyPage();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(51)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        bool ShowZonesPropertyPage();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(52)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        bool ShowColorsPropertyPage();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(53)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        bool ShowAboutPropertyPage();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(54)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void Draw();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(55)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void FillPen(short Pen, ref double LineChartBuffer);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(56)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void ScrollPen(short Pen, double SampleValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(57)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void ScrollPen1(double SampleValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(58)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void ScrollPen2(double SampleValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(59)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void ScrollPen3(double SampleValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(60)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void ScrollPen4(double SampleValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(61)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        double GetPenAverage(short Pen);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(62)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        double GetPenValue(short Pen, short sample);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(63)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        bool SetPenValue(short Pen, short sample, double value);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0A587405-600F-11D1-A6B9-0000E81780D3")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DLineChartEvents {
+        
+        /// <summary>
+        /// -600, -601 and -605 to -607 are the standard OLE stock event dispatch ids for Click,
+        /// DblClick, MouseDown, MouseMove and MouseUp. Changing them stops the control's stock
+        /// events from reaching the sink.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(-600)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void Click();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-601)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void DblClick();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-605)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void MouseDown(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-606)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void MouseMove(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-607)]
+        [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
+        void MouseUp(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+    }
+    
+    /// <summary>Delegate declaration.</summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DLineChartEvents_ClickEventHandler();
+    
+    /// <summary>Delegate declaration.</summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DLineChartEvents_DblClickEventHandler();
+    
+    /// <summary>Delegate declaration.</summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DLineChartEvents_MouseDownEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    /// <summary>Delegate declaration.</summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DLineChartEvents_MouseMoveEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    /// <summary>Delegate declaration.</summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DLineChartEvents_MouseUpEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+}
