@@ -1,0 +1,10 @@
+using Xunit;
+
+namespace NetTalk.Tests
+{
+    public class ParseTests
+    {
+        [Fact]
+        public void Smoke() { Assert.True(true); }
+    }
+}
