@@ -1124,4 +1124,68 @@ namespace AxLineChartLib {
             }
         }
     }
+    
+    /// <summary>
+    /// The mouse events carry the control's button, shift state and pixel position in an argument
+    /// object of their own, with the wrapper as sender.
+    /// </summary>
+    public delegate void _DLineChartEvents_MouseDownEventHandler(object sender, _DLineChartEvents_MouseDownEvent e);
+    
+    public class _DLineChartEvents_MouseDownEvent {
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public _DLineChartEvents_MouseDownEvent(short button, short shift, int x, int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    public delegate void _DLineChartEvents_MouseMoveEventHandler(object sender, _DLineChartEvents_MouseMoveEvent e);
+    
+    public class _DLineChartEvents_MouseMoveEvent {
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public _DLineChartEvents_MouseMoveEvent(short button, short shift, int x, int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    public delegate void _DLineChartEvents_MouseUpEventHandler(object sender, _DLineChartEvents_MouseUpEvent e);
+    
+    public class _DLineChartEvents_MouseUpEvent {
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public _DLineChartEvents_MouseUpEvent(short button, short shift, int x, int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
 }

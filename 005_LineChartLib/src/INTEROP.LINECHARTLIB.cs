@@ -27,8 +27,46 @@ namespace LineChartLib {
         ///Invokes the dispose methods for each hooked event sink
         ///</summary>
         public void Dispose() {
-            Finalize();
+            // C# cannot call Finalize directly; the finalizer and Dispose share ReleaseSinks.
+            ReleaseSinks();
             System.GC.SuppressFinalize(this);
+        }
+        
+        /// <summary>
+        ///Finalizer: unadvises every hooked event sink when the provider was never disposed
+        ///</summary>
+        ~_DLineChartEvents_EventProvider() {
+            ReleaseSinks();
+        }
+        
+        /// <summary>
+        ///Unadvises each hooked event sink and releases the connection point
+        ///</summary>
+        private void ReleaseSinks() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int helperCount;
+                    int i;
+                    helperCount = m_aEventSinkHelpers.Count;
+                    i = 0;
+                    for (
+                    ; (i < helperCount); 
+                    i = (i + 1)) {
+                        _DLineChartEvents_SinkHelper helper;
+                        helper = ((_DLineChartEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception ) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
         
         /// <summary>
@@ -402,6 +440,54 @@ namespace LineChartLib {
             }
             finally {
                 System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        ///The events of _DLineChartEvents_Event, each handed to its add_ and remove_ method above.
+        ///</summary>
+        event _DLineChartEvents_ClickEventHandler _DLineChartEvents_Event.Click {
+            add {
+                add_Click(value);
+            }
+            remove {
+                remove_Click(value);
+            }
+        }
+        
+        event _DLineChartEvents_DblClickEventHandler _DLineChartEvents_Event.DblClick {
+            add {
+                add_DblClick(value);
+            }
+            remove {
+                remove_DblClick(value);
+            }
+        }
+        
+        event _DLineChartEvents_MouseDownEventHandler _DLineChartEvents_Event.MouseDown {
+            add {
+                add_MouseDown(value);
+            }
+            remove {
+                remove_MouseDown(value);
+            }
+        }
+        
+        event _DLineChartEvents_MouseMoveEventHandler _DLineChartEvents_Event.MouseMove {
+            add {
+                add_MouseMove(value);
+            }
+            remove {
+                remove_MouseMove(value);
+            }
+        }
+        
+        event _DLineChartEvents_MouseUpEventHandler _DLineChartEvents_Event.MouseUp {
+            add {
+                add_MouseUp(value);
+            }
+            remove {
+                remove_MouseUp(value);
             }
         }
         

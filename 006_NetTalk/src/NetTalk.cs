@@ -1059,7 +1059,8 @@ namespace NetTalk
             set
             {
                 this._freezePanel = value;
-                _lastfreezePanel = _freezePanel;
+                // Only a visible panel's state is saved: the freeze that hiding forces is not.
+                if (this._showPanel) { _lastfreezePanel = _freezePanel; }
                 if (_freezePanel)
                 {
                     freezePanelToolStripMenuItem.Text = XLate("[[Unfreeze Panel||Descongelar Panel]]");
@@ -2203,7 +2204,7 @@ namespace NetTalk
                 if (ActivityPanel.Lines.Length > panellines)
                 {
                     List<string> lines = new List<string>(ActivityPanel.Lines);
-                    lines.RemoveRange(0, ActivityPanel.Lines.Length - panellines);
+                    lines.RemoveRange(0, ActivityPanel.Lines.Length - Math.Max(panellines, 0));
                     ActivityPanel.Lines = lines.ToArray();
                 }
             }

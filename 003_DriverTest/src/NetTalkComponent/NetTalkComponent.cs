@@ -384,10 +384,12 @@ namespace NetTalkComponent
 
 				ArrayList parameterlist = CSVParser(masterdriverstring);
 				
-				if (parameterlist.Count > 0)
+				// A malformed string gives an empty list: no field of the previous driver is kept.
+				if (parameterlist.Count == 0)
 				{
-					nettalkParameters.commandparameters.drivername = parameterlist[0].ToString();
+					return false;
 				}
+				nettalkParameters.commandparameters.drivername = parameterlist[0].ToString();
 				if (parameterlist.Count > 1)
 				{
 					switch (parameterlist[1].ToString())
