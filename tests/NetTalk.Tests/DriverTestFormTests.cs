@@ -1,0 +1,123 @@
+using System.ComponentModel;
+using System.IO;
+using System.IO.Ports;
+using System.Windows.Forms;
+using System.Xml;
+using DriverTest;
+using Xunit;
+
+namespace NetTalk.Tests
+{
+    public class DriverTestFormTests
+    {
+        private static T Field<T>(object form, string name) { return (T)Forms.Get(form, name); }
+
+        // The runner's own arguments reach the form as a config file, whose error box is closed here.
+        private static global::DriverTest.DriverTest NewForm()
+        {
+            global::DriverTest.DriverTest form = null;
+            Forms.CloseMessageBoxes(() => form = new global::DriverTest.DriverTest());
+            return form;
+        }
+
+        // The document btnSave_Click writes, without its file dialog.
+        private static void Save(global::DriverTest.DriverTest form, string filename)
+        {
+            NetTalkServer server = Field<NetTalkServer>(form, "nettalkServer");
+            XmlDocument doc = new XmlDocument();
+            doc.AppendChild(doc.CreateNode(XmlNodeType.XmlDeclaration, "", ""));
+            doc.AppendChild(doc.CreateElement("drivertest"));
+            server.nettalkController.nettalk.PanelMode = (PanelModes)Forms.Call(form, "GetPanelMode");
+            doc.ChildNodes[1].AppendChild(server.SaveNetTalkServerConfig(doc, (string)Forms.Call(form, "GetMasterDriverString"), Field<BindingList<NetTalkPoint>>(form, "pointMap")));
+            doc.Save(filename);
+        }
+
+        [Fact]
+        public void ConfigurationRoundTrip()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "drivertest-roundtrip.xml");
+            using (global::DriverTest.DriverTest form = NewForm())
+            {
+                NetTalkServer server = Field<NetTalkServer>(form, "nettalkServer");
+                server.TcpIpMode = false;
+                server.SerialPort = "COM7";
+                server.SerialBaudRate = 19200;
+                server.SerialParity = Parity.Even;
+                server.SerialT2Delay = 15;
+                server.SerialEnableDTR = true;
+                server.TcpIpAddress = "127.0.0.1";
+                server.TcpIpPort = 1502;
+                Field<ComboBox>(form, "cbDriverName").Text = "NTMODBUS";
+                Field<ComboBox>(form, "cbDriverDataType").SelectedIndex = 2;
+                Field<TextBox>(form, "tbNumPoints").Text = "3";
+                Field<TextBox>(form, "tbDriverP0").Text = "1";
+                Field<TextBox>(form, "tbDriverP9").Text = "a,b";
+                Field<ComboBox>(form, "cbPanelMode").SelectedIndex = 1;
+                BindingList<NetTalkPoint> points = Field<BindingList<NetTalkPoint>>(form, "pointMap");
+                points[1].Value = 7.5;
+                points[2].Text = "seven";
+                Save(form, file);
+            }
+
+            using (global::DriverTest.DriverTest form = NewForm())
+            {
+                // As btnOpen_Click does: the field handlers are off while the file loads.
+                Forms.Call(form, "RemoveEvents");
+                Assert.Equal(string.Empty, Forms.CloseMessageBoxes(() => Forms.Call(form, "loadXmlConfigurationFile", file)));
+                Forms.Call(form, "AddEvents");
+                NetTalkServer server = Field<NetTalkServer>(form, "nettalkServer");
+                Assert.False(server.TcpIpMode);
+                Assert.Equal("COM7", server.SerialPort);
+                Assert.Equal(19200, server.SerialBaudRate);
+                Assert.Equal(Parity.Even, server.SerialParity);
+                Assert.Equal(15u, server.SerialT2Delay);
+                Assert.True(server.SerialEnableDTR);
+                Assert.Equal(1502u, server.TcpIpPort);
+                Assert.Equal("NTMODBUS", Field<ComboBox>(form, "cbDriverName").Text);
+                Assert.Equal(2, Field<ComboBox>(form, "cbDriverDataType").SelectedIndex);
+                Assert.Equal("3", Field<TextBox>(form, "tbNumPoints").Text);
+                Assert.Equal("1", Field<TextBox>(form, "tbDriverP0").Text);
+                Assert.Equal("a,b", Field<TextBox>(form, "tbDriverP9").Text);
+                Assert.Equal(1, Field<ComboBox>(form, "cbPanelMode").SelectedIndex);
+                BindingList<NetTalkPoint> points = Field<BindingList<NetTalkPoint>>(form, "pointMap");
+                Assert.Equal(new double[] { -1, 7.5, -1 }, new double[] { points[0].Value, points[1].Value, points[2].Value });
+                Assert.Equal("seven", points[2].Text);
+
+                // Clear table puts every point back to -1 and no text.
+                Forms.Call(form, "btnClearTable_Click", null, null);
+                Assert.Equal(-1, points[1].Value);
+                Assert.Equal(string.Empty, points[2].Text);
+            }
+        }
+
+        [Fact]
+        public void NotAConfigurationShowsItsError()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "drivertest-other.xml");
+            File.WriteAllText(file, "<?xml version=\"1.0\"?><other><thing /></other>");
+            string broken = Path.Combine(Path.GetTempPath(), "drivertest-broken.xml");
+            File.WriteAllText(broken, "<drivertest>");
+            using (global::DriverTest.DriverTest form = NewForm())
+            {
+                Assert.Equal("Error: Couldn't find a valid driver configuration in this file.\n",
+                    Forms.CloseMessageBoxes(() => Forms.Call(form, "loadXmlConfigurationFile", file)));
+                Assert.StartsWith("Error: Could not read xml file from disk. Original error: ",
+                    Forms.CloseMessageBoxes(() => Forms.Call(form, "loadXmlConfigurationFile", broken)));
+            }
+        }
+
+        [Fact]
+        public void ClearLogAsksThenDeletes()
+        {
+            using (global::DriverTest.DriverTest form = NewForm())
+            {
+                string log = (string)Forms.Call(form, "GetLogFilename");
+                File.WriteAllText(log, "tx rx");
+                Assert.StartsWith("Delete file ", Forms.AnswerMessageBoxes(DialogResult.No, () => Forms.Call(form, "btnClearLog_Click", null, null)));
+                Assert.True(File.Exists(log));
+                Forms.AnswerMessageBoxes(DialogResult.Yes, () => Forms.Call(form, "btnClearLog_Click", null, null));
+                Assert.False(File.Exists(log));
+            }
+        }
+    }
+}
