@@ -526,14 +526,19 @@ namespace LineChartLib {
         [System.Runtime.InteropServices.DispIdAttribute(63)]
         public virtual extern bool SetPenValue(short Pen, short sample, double value);
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
         public virtual extern event _DLineChartEvents_ClickEventHandler Click;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
         public virtual extern event _DLineChartEvents_DblClickEventHandler DblClick;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
         public virtual extern event _DLineChartEvents_MouseDownEventHandler MouseDown;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
         public virtual extern event _DLineChartEvents_MouseMoveEventHandler MouseMove;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
         public virtual extern event _DLineChartEvents_MouseUpEventHandler MouseUp;
     }
     
