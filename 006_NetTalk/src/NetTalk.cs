@@ -332,7 +332,7 @@ namespace NetTalk
 
         private delegate void RefreshTimeOutBarCallback(int value, int maxvalue);
         private delegate void SetDriverMenuImageCallback(short state);
-        private delegate void SetPanelTextCallback(bool ignoreflags, string text);
+        private delegate void SetPanelTextCallback(bool ignoreflags, string text, bool isexception, bool forced);
         private delegate void ToolStripStatusLabelCallback(string text);
 
         public NetTalk()
@@ -1528,6 +1528,7 @@ namespace NetTalk
             set
             {
                 this.Comm.RtsEnable = value;
+                this._commRTSEnable = value;
             }
         }
 
@@ -2157,7 +2158,7 @@ namespace NetTalk
                 }
                 if (ActivityPanel.InvokeRequired)
                 {
-                    ActivityPanel.Invoke(_panelTextCallback, new object[] { ignoreflags, text.Trim() });
+                    ActivityPanel.Invoke(_panelTextCallback, new object[] { ignoreflags, text.Trim(), false, forced });
                 }
                 else
                 {
@@ -2842,6 +2843,7 @@ namespace NetTalk
                     this._commT2Delay = T2Delay;
                     this._commT3Delay = T3Delay;
                     this.Comm.RtsEnable = RtsEnable;
+                    this._commRTSEnable = RtsEnable;
                     this.Comm.DtrEnable = DtrEnable;
                     // RTS has to be held during transmit when RTS is enabled or when a T1/T2 delay
                     // is configured. For example, with RtsEnable false and T1=T2=0, the value is
@@ -3997,6 +3999,8 @@ namespace NetTalk
             {
                 // > DLLDataCall
                 _startticks = (int)(System.DateTime.Now.Ticks / 10000);
+                // A new exchange: the previous exchange's reply must not delay its first request.
+                this._rxsize = 0;
                 if (_threadAbort) { return; }
                 RefreshTimeOutBar(0, -1);
                 _threadbusy = true;
@@ -4100,8 +4104,7 @@ namespace NetTalk
                                 }
 
                                 // T2 holds RTS high for that long after the write, then drops it
-                                // when _commRTSEnable is false. _commRTSEnable is initialised to
-                                // true and not assigned anywhere else in this class.
+                                // when _commRTSEnable (the RtsEnable the caller set) is false.
                                 if (_commT2Delay != 0)
                                 {
                                     try
