@@ -5,10 +5,13 @@ cd "$(dirname "$0")"
 make -s -C stubs
 dotnet build NetTalk.slnx -nologo -v q
 cd out
-RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+# The runner sits beside the drivers, as DriverTest.exe does: the code looks them up in Application.StartupPath.
+cp "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/* .
+RUNNER=xunit.console.exe
 status=0
 # One runner a test assembly: Mono aborts when one runner loads the COM interop tests after others.
 for tests in *.Tests.dll; do
-  MONO_IOMAP=all xvfb-run -a mono "$RUNNER" "$tests" -noshadow || status=1
+  # LD_PRELOAD: the modem-line shim (stubs/modemlines), so Mono's SerialPort opens a socat pty.
+  MONO_IOMAP=all xvfb-run -a env LD_PRELOAD="$PWD/libmodemlines.so" mono "$RUNNER" "$tests" -noshadow || status=1
 done
 exit $status

@@ -16,6 +16,25 @@ namespace AxHMITalkLib
         private HMITalkLib._DHMITalk ocx;
 
         /// <summary>
+        /// Receives the control's events and hands each to its Raise method; made in CreateSink.
+        /// </summary>
+        private AxHMITalkEventMulticaster eventMulticaster;
+
+        /// <summary>
+        /// The event connection made in CreateSink, which DetachSink disconnects.
+        /// </summary>
+        private Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
+        /// <summary>
+        /// The CLSID passed to base is the one in ClsidAttribute above; AxHost creates the control
+        /// from it.
+        /// </summary>
+        public AxHMITalk() :
+                base("5e1c1b29-94b1-11d0-b18f-0000e8ca3ed9")
+        {
+        }
+
+        /// <summary>
         /// Reads the low alarm time tolerance for one point. Point indexes are short, so only
         /// -32768 to 32767 can be addressed, and this wrapper does no range check of its own.
         /// </summary>

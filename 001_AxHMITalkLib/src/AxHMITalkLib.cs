@@ -6,6 +6,74 @@ namespace AxHMITalkLib {
     public partial class AxHMITalk : System.Windows.Forms.AxHost {
         
         /// <summary>
+        /// Backing fields of the events below: each add and remove accessor changes its own field,
+        /// and the matching Raise method reads it.
+        /// </summary>
+        private _DHMITalkEvents_OnPointRateOfChangeChangedEventHandler onPointRateOfChangeChanged;
+        private _DHMITalkEvents_OnPointRateOfChangeDecreasedEventHandler onPointRateOfChangeDecreased;
+        private _DHMITalkEvents_OnPointRateOfChangeIncreasedEventHandler onPointRateOfChangeIncreased;
+        private _DHMITalkEvents_OnHRAlarmClearedEventHandler onHRAlarmCleared;
+        private _DHMITalkEvents_OnHRAlarmDeclaredEventHandler onHRAlarmDeclared;
+        private _DHMITalkEvents_OnHRAlarmToleranceExceededEventHandler onHRAlarmToleranceExceeded;
+        private _DHMITalkEvents_OnHRAlarmNotifiedEventHandler onHRAlarmNotified;
+        private _DHMITalkEvents_OnLRAlarmClearedEventHandler onLRAlarmCleared;
+        private _DHMITalkEvents_OnLRAlarmDeclaredEventHandler onLRAlarmDeclared;
+        private _DHMITalkEvents_OnLRAlarmToleranceExceededEventHandler onLRAlarmToleranceExceeded;
+        private _DHMITalkEvents_OnLRAlarmNotifiedEventHandler onLRAlarmNotified;
+        private System.EventHandler onCommRxBufferChanged;
+        private System.EventHandler onCommTxBufferChanged;
+        private System.EventHandler onRxLedOn;
+        private System.EventHandler onRxLedOff;
+        private System.EventHandler onTxLedOn;
+        private System.EventHandler onTxLedOff;
+        private System.EventHandler onDriverEfficiencyChanged;
+        private System.EventHandler onRequestError;
+        private System.EventHandler onAnyPointValueChanged;
+        private _DHMITalkEvents_OnHighHardLimitReachedEventHandler onHighHardLimitReached;
+        private _DHMITalkEvents_OnLowHardLimitReachedEventHandler onLowHardLimitReached;
+        private _DHMITalkEvents_OnPointSetEventHandler onPointSet;
+        private _DHMITalkEvents_OnPointResetEventHandler onPointReset;
+        private _DHMITalkEvents_OnHAlarmBlinkingEventHandler onHAlarmBlinking;
+        private _DHMITalkEvents_OnHLAlarmBlinkingEventHandler onHLAlarmBlinking;
+        private _DHMITalkEvents_OnHRAlarmBlinkingEventHandler onHRAlarmBlinking;
+        private _DHMITalkEvents_OnLAlarmBlinkingEventHandler onLAlarmBlinking;
+        private _DHMITalkEvents_OnLLAlarmBlinkingEventHandler onLLAlarmBlinking;
+        private _DHMITalkEvents_OnLRAlarmBlinkingEventHandler onLRAlarmBlinking;
+        private System.EventHandler onBeforeRequest;
+        private _DHMITalkEvents_OnPointValueChangedEventHandler onPointValueChanged;
+        private System.EventHandler clickEvent;
+        private System.EventHandler dblClick;
+        private System.EventHandler onDriverEfficiencyDecreased;
+        private System.EventHandler onDriverEfficiencyIncreased;
+        private System.EventHandler onDriverStatusChanged;
+        private System.EventHandler onErrorCleared;
+        private System.EventHandler onErrorReceiving;
+        private System.EventHandler onErrorSending;
+        private System.EventHandler onScanStopped;
+        private _DHMITalkEvents_OnRequestCompletedEventHandler onRequestCompleted;
+        private System.EventHandler onRequestRetried;
+        private System.EventHandler onSuccessfullyReceived;
+        private System.EventHandler onSuccessfullySent;
+        private _DHMITalkEvents_OnHAlarmClearedEventHandler onHAlarmCleared;
+        private _DHMITalkEvents_OnHAlarmDeclaredEventHandler onHAlarmDeclared;
+        private _DHMITalkEvents_OnHAlarmToleranceExceededEventHandler onHAlarmToleranceExceeded;
+        private _DHMITalkEvents_OnHAlarmNotifiedEventHandler onHAlarmNotified;
+        private _DHMITalkEvents_OnHLAlarmClearedEventHandler onHLAlarmCleared;
+        private _DHMITalkEvents_OnHLAlarmDeclaredEventHandler onHLAlarmDeclared;
+        private _DHMITalkEvents_OnHLAlarmToleranceExceededEventHandler onHLAlarmToleranceExceeded;
+        private _DHMITalkEvents_OnHLAlarmNotifiedEventHandler onHLAlarmNotified;
+        private _DHMITalkEvents_OnLAlarmClearedEventHandler onLAlarmCleared;
+        private _DHMITalkEvents_OnLAlarmDeclaredEventHandler onLAlarmDeclared;
+        private _DHMITalkEvents_OnLAlarmToleranceExceededEventHandler onLAlarmToleranceExceeded;
+        private _DHMITalkEvents_OnLAlarmNotifiedEventHandler onLAlarmNotified;
+        private _DHMITalkEvents_OnLLAlarmClearedEventHandler onLLAlarmCleared;
+        private _DHMITalkEvents_OnLLAlarmDeclaredEventHandler onLLAlarmDeclared;
+        private _DHMITalkEvents_OnLLAlarmToleranceExceededEventHandler onLLAlarmToleranceExceeded;
+        private _DHMITalkEvents_OnLLAlarmNotifiedEventHandler onLLAlarmNotified;
+        private _DHMITalkEvents_OnRequestStartEventHandler onRequestStart;
+        private _DHMITalkEvents_OnPointValueDecreasedEventHandler onPointValueDecreased;
+        
+        /// <summary>
         /// Each event below stores its handlers in a private delegate field. The add and remove
         /// accessors are marked MethodImplOptions.Synchronized, which locks on this instance, so
         /// handlers can be attached and detached from several threads without losing an update to

@@ -717,6 +717,42 @@ namespace AxHMITalkLib
         }
 
         /// <summary>
+        /// Events without custom accessors: the Raise methods below invoke them directly, so a
+        /// handler added here runs when the control fires the event.
+        /// </summary>
+        public event System.EventHandler OnAfterRequest;
+
+        public event _DHMITalkEvents_OnPointIntegralChangedEventHandler OnPointIntegralChanged;
+
+        public event _DHMITalkEvents_OnLAlarmElapsedTimeChangedEventHandler OnLAlarmElapsedTimeChanged;
+
+        public event _DHMITalkEvents_OnLLAlarmElapsedTimeChangedEventHandler OnLLAlarmElapsedTimeChanged;
+
+        public event _DHMITalkEvents_OnLRAlarmElapsedTimeChangedEventHandler OnLRAlarmElapsedTimeChanged;
+
+        public event _DHMITalkEvents_OnHAlarmElapsedTimeChangedEventHandler OnHAlarmElapsedTimeChanged;
+
+        public event _DHMITalkEvents_OnHLAlarmElapsedTimeChangedEventHandler OnHLAlarmElapsedTimeChanged;
+
+        public event _DHMITalkEvents_OnHRAlarmElapsedTimeChangedEventHandler OnHRAlarmElapsedTimeChanged;
+
+        public event _DHMITalkEvents_OnPointPWMOutputChangedEventHandler OnPointPWMOutputChanged;
+
+        public event System.EventHandler OnTimer;
+
+        public event System.EventHandler OnErrorDeclared;
+
+        public event _DHMITalkEvents_OnPointCacheChangedEventHandler OnPointCacheChanged;
+
+        public event _DHMITalkEvents_OnPointControlSignalChangedEventHandler OnPointControlSignalChanged;
+
+        public event _DHMITalkEvents_OnPointControlSignalIncreasedEventHandler OnPointControlSignalIncreased;
+
+        public event _DHMITalkEvents_OnPointControlSignalDecreasedEventHandler OnPointControlSignalDecreased;
+
+        public event _DHMITalkEvents_OnPointValueIncreasedEventHandler OnPointValueIncreased;
+
+        /// <summary>
         /// Every Raise method checks for subscribers first. With no handler attached, the event is
         /// dropped and nothing is thrown.
         /// </summary>
@@ -828,20 +864,20 @@ namespace AxHMITalkLib
         }
 
         internal void RaiseOnOnPointRateOfChangeChanged(object sender, _DHMITalkEvents_OnPointRateOfChangeChangedEvent e) {
-            if ((this.OnPointRateOfChangeChanged != null)) {
-                this.OnPointRateOfChangeChanged(sender, e);
+            if ((this.onPointRateOfChangeChanged != null)) {
+                this.onPointRateOfChangeChanged(sender, e);
             }
         }
 
         internal void RaiseOnOnPointRateOfChangeDecreased(object sender, _DHMITalkEvents_OnPointRateOfChangeDecreasedEvent e) {
-            if ((this.OnPointRateOfChangeDecreased != null)) {
-                this.OnPointRateOfChangeDecreased(sender, e);
+            if ((this.onPointRateOfChangeDecreased != null)) {
+                this.onPointRateOfChangeDecreased(sender, e);
             }
         }
 
         internal void RaiseOnOnPointRateOfChangeIncreased(object sender, _DHMITalkEvents_OnPointRateOfChangeIncreasedEvent e) {
-            if ((this.OnPointRateOfChangeIncreased != null)) {
-                this.OnPointRateOfChangeIncreased(sender, e);
+            if ((this.onPointRateOfChangeIncreased != null)) {
+                this.onPointRateOfChangeIncreased(sender, e);
             }
         }
 
@@ -850,44 +886,44 @@ namespace AxHMITalkLib
         /// forms, and each is raised separately.
         /// </summary>
         internal void RaiseOnOnHRAlarmCleared(object sender, _DHMITalkEvents_OnHRAlarmClearedEvent e) {
-            if ((this.OnHRAlarmCleared != null)) {
-                this.OnHRAlarmCleared(sender, e);
+            if ((this.onHRAlarmCleared != null)) {
+                this.onHRAlarmCleared(sender, e);
             }
         }
 
         internal void RaiseOnOnHRAlarmDeclared(object sender, _DHMITalkEvents_OnHRAlarmDeclaredEvent e) {
-            if ((this.OnHRAlarmDeclared != null)) {
-                this.OnHRAlarmDeclared(sender, e);
+            if ((this.onHRAlarmDeclared != null)) {
+                this.onHRAlarmDeclared(sender, e);
             }
         }
 
         internal void RaiseOnOnHRAlarmToleranceExceeded(object sender, _DHMITalkEvents_OnHRAlarmToleranceExceededEvent e) {
-            if ((this.OnHRAlarmToleranceExceeded != null)) {
-                this.OnHRAlarmToleranceExceeded(sender, e);
+            if ((this.onHRAlarmToleranceExceeded != null)) {
+                this.onHRAlarmToleranceExceeded(sender, e);
             }
         }
 
         internal void RaiseOnOnHRAlarmNotified(object sender, _DHMITalkEvents_OnHRAlarmNotifiedEvent e) {
-            if ((this.OnHRAlarmNotified != null)) {
-                this.OnHRAlarmNotified(sender, e);
+            if ((this.onHRAlarmNotified != null)) {
+                this.onHRAlarmNotified(sender, e);
             }
         }
 
         internal void RaiseOnOnLRAlarmCleared(object sender, _DHMITalkEvents_OnLRAlarmClearedEvent e) {
-            if ((this.OnLRAlarmCleared != null)) {
-                this.OnLRAlarmCleared(sender, e);
+            if ((this.onLRAlarmCleared != null)) {
+                this.onLRAlarmCleared(sender, e);
             }
         }
 
         internal void RaiseOnOnLRAlarmDeclared(object sender, _DHMITalkEvents_OnLRAlarmDeclaredEvent e) {
-            if ((this.OnLRAlarmDeclared != null)) {
-                this.OnLRAlarmDeclared(sender, e);
+            if ((this.onLRAlarmDeclared != null)) {
+                this.onLRAlarmDeclared(sender, e);
             }
         }
 
         internal void RaiseOnOnLRAlarmToleranceExceeded(object sender, _DHMITalkEvents_OnLRAlarmToleranceExceededEvent e) {
-            if ((this.OnLRAlarmToleranceExceeded != null)) {
-                this.OnLRAlarmToleranceExceeded(sender, e);
+            if ((this.onLRAlarmToleranceExceeded != null)) {
+                this.onLRAlarmToleranceExceeded(sender, e);
             }
         }
     }

@@ -12,7 +12,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnLRAlarmNotified(object sender, _DHMITalkEvents_OnLRAlarmNotifiedEvent e) {
             _DHMITalkEvents_OnLRAlarmNotifiedEventHandler h;
-            h = this.ab;
+            h = this.onLRAlarmNotified;
             // A null field means no handler is subscribed. In that case the notification is
             // dropped silently and nothing is queued for later subscribers.
             if ((h != null)) {
@@ -29,7 +29,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnCommRxBufferChanged(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.ac;
+            h = this.onCommRxBufferChanged;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -37,7 +37,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnCommTxBufferChanged(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.ad;
+            h = this.onCommTxBufferChanged;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -49,7 +49,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnRxLedOn(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.ae;
+            h = this.onRxLedOn;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -57,7 +57,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnRxLedOff(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.af;
+            h = this.onRxLedOff;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -65,7 +65,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnTxLedOn(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.ag;
+            h = this.onTxLedOn;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -73,7 +73,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnTxLedOff(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.ah;
+            h = this.onTxLedOff;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -86,7 +86,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnDriverEfficiencyChanged(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.ai;
+            h = this.onDriverEfficiencyChanged;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -94,7 +94,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnRequestError(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.aj;
+            h = this.onRequestError;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -106,7 +106,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnAnyPointValueChanged(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.ak;
+            h = this.onAnyPointValueChanged;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -118,7 +118,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnHighHardLimitReached(object sender, _DHMITalkEvents_OnHighHardLimitReachedEvent e) {
             _DHMITalkEvents_OnHighHardLimitReachedEventHandler h;
-            h = this.al;
+            h = this.onHighHardLimitReached;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -126,7 +126,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnLowHardLimitReached(object sender, _DHMITalkEvents_OnLowHardLimitReachedEvent e) {
             _DHMITalkEvents_OnLowHardLimitReachedEventHandler h;
-            h = this.am;
+            h = this.onLowHardLimitReached;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -138,7 +138,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnPointSet(object sender, _DHMITalkEvents_OnPointSetEvent e) {
             _DHMITalkEvents_OnPointSetEventHandler h;
-            h = this.an;
+            h = this.onPointSet;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -146,7 +146,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnPointReset(object sender, _DHMITalkEvents_OnPointResetEvent e) {
             _DHMITalkEvents_OnPointResetEventHandler h;
-            h = this.ao;
+            h = this.onPointReset;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -154,7 +154,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnHAlarmBlinking(object sender, _DHMITalkEvents_OnHAlarmBlinkingEvent e) {
             _DHMITalkEvents_OnHAlarmBlinkingEventHandler h;
-            h = this.ap;
+            h = this.onHAlarmBlinking;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -162,7 +162,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnHLAlarmBlinking(object sender, _DHMITalkEvents_OnHLAlarmBlinkingEvent e) {
             _DHMITalkEvents_OnHLAlarmBlinkingEventHandler h;
-            h = this.aq;
+            h = this.onHLAlarmBlinking;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -170,7 +170,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnHRAlarmBlinking(object sender, _DHMITalkEvents_OnHRAlarmBlinkingEvent e) {
             _DHMITalkEvents_OnHRAlarmBlinkingEventHandler h;
-            h = this.ar;
+            h = this.onHRAlarmBlinking;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -178,7 +178,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnLAlarmBlinking(object sender, _DHMITalkEvents_OnLAlarmBlinkingEvent e) {
             _DHMITalkEvents_OnLAlarmBlinkingEventHandler h;
-            h = this.at;
+            h = this.onLAlarmBlinking;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -186,7 +186,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnLLAlarmBlinking(object sender, _DHMITalkEvents_OnLLAlarmBlinkingEvent e) {
             _DHMITalkEvents_OnLLAlarmBlinkingEventHandler h;
-            h = this.au;
+            h = this.onLLAlarmBlinking;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -194,7 +194,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnLRAlarmBlinking(object sender, _DHMITalkEvents_OnLRAlarmBlinkingEvent e) {
             _DHMITalkEvents_OnLRAlarmBlinkingEventHandler h;
-            h = this.av;
+            h = this.onLRAlarmBlinking;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -206,7 +206,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnBeforeRequest(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.aw;
+            h = this.onBeforeRequest;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -214,7 +214,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnPointValueChanged(object sender, _DHMITalkEvents_OnPointValueChangedEvent e) {
             _DHMITalkEvents_OnPointValueChangedEventHandler h;
-            h = this.ax;
+            h = this.onPointValueChanged;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -226,7 +226,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnClickEvent(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.ay;
+            h = this.clickEvent;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -234,7 +234,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnDblClick(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.az;
+            h = this.dblClick;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -242,7 +242,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnDriverEfficiencyDecreased(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.ba;
+            h = this.onDriverEfficiencyDecreased;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -250,7 +250,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnDriverEfficiencyIncreased(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.bb;
+            h = this.onDriverEfficiencyIncreased;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -258,7 +258,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnDriverStatusChanged(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.bc;
+            h = this.onDriverStatusChanged;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -266,7 +266,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnErrorCleared(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.bd;
+            h = this.onErrorCleared;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -278,7 +278,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnErrorReceiving(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.be;
+            h = this.onErrorReceiving;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -286,7 +286,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnErrorSending(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.bf;
+            h = this.onErrorSending;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -294,7 +294,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnScanStopped(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.bg;
+            h = this.onScanStopped;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -307,7 +307,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnRequestCompleted(object sender, _DHMITalkEvents_OnRequestCompletedEvent e) {
             _DHMITalkEvents_OnRequestCompletedEventHandler h;
-            h = this.bh;
+            h = this.onRequestCompleted;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -319,7 +319,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnRequestRetried(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.bi;
+            h = this.onRequestRetried;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -327,7 +327,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnSuccessfullyReceived(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.bj;
+            h = this.onSuccessfullyReceived;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -335,7 +335,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnSuccessfullySent(object sender, System.EventArgs e) {
             System.EventHandler h;
-            h = this.bk;
+            h = this.onSuccessfullySent;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -348,7 +348,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnHAlarmCleared(object sender, _DHMITalkEvents_OnHAlarmClearedEvent e) {
             _DHMITalkEvents_OnHAlarmClearedEventHandler h;
-            h = this.bl;
+            h = this.onHAlarmCleared;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -356,7 +356,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnHAlarmDeclared(object sender, _DHMITalkEvents_OnHAlarmDeclaredEvent e) {
             _DHMITalkEvents_OnHAlarmDeclaredEventHandler h;
-            h = this.bm;
+            h = this.onHAlarmDeclared;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -368,7 +368,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnHAlarmToleranceExceeded(object sender, _DHMITalkEvents_OnHAlarmToleranceExceededEvent e) {
             _DHMITalkEvents_OnHAlarmToleranceExceededEventHandler h;
-            h = this.bn;
+            h = this.onHAlarmToleranceExceeded;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -376,7 +376,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnHAlarmNotified(object sender, _DHMITalkEvents_OnHAlarmNotifiedEvent e) {
             _DHMITalkEvents_OnHAlarmNotifiedEventHandler h;
-            h = this.bo;
+            h = this.onHAlarmNotified;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -384,7 +384,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnHLAlarmCleared(object sender, _DHMITalkEvents_OnHLAlarmClearedEvent e) {
             _DHMITalkEvents_OnHLAlarmClearedEventHandler h;
-            h = this.bp;
+            h = this.onHLAlarmCleared;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -392,7 +392,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnHLAlarmDeclared(object sender, _DHMITalkEvents_OnHLAlarmDeclaredEvent e) {
             _DHMITalkEvents_OnHLAlarmDeclaredEventHandler h;
-            h = this.bq;
+            h = this.onHLAlarmDeclared;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -400,7 +400,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnHLAlarmToleranceExceeded(object sender, _DHMITalkEvents_OnHLAlarmToleranceExceededEvent e) {
             _DHMITalkEvents_OnHLAlarmToleranceExceededEventHandler h;
-            h = this.br;
+            h = this.onHLAlarmToleranceExceeded;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -408,7 +408,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnHLAlarmNotified(object sender, _DHMITalkEvents_OnHLAlarmNotifiedEvent e) {
             _DHMITalkEvents_OnHLAlarmNotifiedEventHandler h;
-            h = this.bs;
+            h = this.onHLAlarmNotified;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -416,7 +416,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnLAlarmCleared(object sender, _DHMITalkEvents_OnLAlarmClearedEvent e) {
             _DHMITalkEvents_OnLAlarmClearedEventHandler h;
-            h = this.bt;
+            h = this.onLAlarmCleared;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -424,7 +424,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnLAlarmDeclared(object sender, _DHMITalkEvents_OnLAlarmDeclaredEvent e) {
             _DHMITalkEvents_OnLAlarmDeclaredEventHandler h;
-            h = this.bu;
+            h = this.onLAlarmDeclared;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -432,7 +432,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnLAlarmToleranceExceeded(object sender, _DHMITalkEvents_OnLAlarmToleranceExceededEvent e) {
             _DHMITalkEvents_OnLAlarmToleranceExceededEventHandler h;
-            h = this.bv;
+            h = this.onLAlarmToleranceExceeded;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -440,7 +440,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnLAlarmNotified(object sender, _DHMITalkEvents_OnLAlarmNotifiedEvent e) {
             _DHMITalkEvents_OnLAlarmNotifiedEventHandler h;
-            h = this.bw;
+            h = this.onLAlarmNotified;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -448,7 +448,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnLLAlarmCleared(object sender, _DHMITalkEvents_OnLLAlarmClearedEvent e) {
             _DHMITalkEvents_OnLLAlarmClearedEventHandler h;
-            h = this.bx;
+            h = this.onLLAlarmCleared;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -456,7 +456,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnLLAlarmDeclared(object sender, _DHMITalkEvents_OnLLAlarmDeclaredEvent e) {
             _DHMITalkEvents_OnLLAlarmDeclaredEventHandler h;
-            h = this.bz;
+            h = this.onLLAlarmDeclared;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -464,7 +464,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnLLAlarmToleranceExceeded(object sender, _DHMITalkEvents_OnLLAlarmToleranceExceededEvent e) {
             _DHMITalkEvents_OnLLAlarmToleranceExceededEventHandler h;
-            h = this.ca;
+            h = this.onLLAlarmToleranceExceeded;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -472,7 +472,7 @@ namespace AxHMITalkLib {
         
         internal void RaiseOnOnLLAlarmNotified(object sender, _DHMITalkEvents_OnLLAlarmNotifiedEvent e) {
             _DHMITalkEvents_OnLLAlarmNotifiedEventHandler h;
-            h = this.cb;
+            h = this.onLLAlarmNotified;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -484,7 +484,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnRequestStart(object sender, _DHMITalkEvents_OnRequestStartEvent e) {
             _DHMITalkEvents_OnRequestStartEventHandler h;
-            h = this.cc;
+            h = this.onRequestStart;
             if ((h != null)) {
                 h(sender, e);
             }
@@ -496,7 +496,7 @@ namespace AxHMITalkLib {
         /// </summary>
         internal void RaiseOnOnPointValueDecreased(object sender, _DHMITalkEvents_OnPointValueDecreasedEvent e) {
             _DHMITalkEvents_OnPointValueDecreasedEventHandler h;
-            h = this.cd;
+            h = this.onPointValueDecreased;
             if ((h != null)) {
                 h(sender, e);
             }

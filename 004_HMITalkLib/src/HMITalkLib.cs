@@ -63,6 +63,94 @@ namespace HMITalkLib
     public sealed partial class _DHMITalkEvents_SinkHelper : HMITalkLib._DHMITalkEvents
     {
         /// <summary>
+        /// One delegate slot per event; each stays null until a handler is attached.
+        /// </summary>
+        public global::HMITalkLib._DHMITalkEvents_OnAfterRequestEventHandler m_OnAfterRequestDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointIntegralChangedEventHandler m_OnPointIntegralChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLAlarmElapsedTimeChangedEventHandler m_OnLAlarmElapsedTimeChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLLAlarmElapsedTimeChangedEventHandler m_OnLLAlarmElapsedTimeChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLRAlarmElapsedTimeChangedEventHandler m_OnLRAlarmElapsedTimeChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHAlarmElapsedTimeChangedEventHandler m_OnHAlarmElapsedTimeChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHLAlarmElapsedTimeChangedEventHandler m_OnHLAlarmElapsedTimeChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHRAlarmElapsedTimeChangedEventHandler m_OnHRAlarmElapsedTimeChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointPWMOutputChangedEventHandler m_OnPointPWMOutputChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnTimerEventHandler m_OnTimerDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnErrorDeclaredEventHandler m_OnErrorDeclaredDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointCacheChangedEventHandler m_OnPointCacheChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointControlSignalChangedEventHandler m_OnPointControlSignalChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointControlSignalIncreasedEventHandler m_OnPointControlSignalIncreasedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointControlSignalDecreasedEventHandler m_OnPointControlSignalDecreasedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointValueIncreasedEventHandler m_OnPointValueIncreasedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointRateOfChangeChangedEventHandler m_OnPointRateOfChangeChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointRateOfChangeDecreasedEventHandler m_OnPointRateOfChangeDecreasedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointRateOfChangeIncreasedEventHandler m_OnPointRateOfChangeIncreasedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHRAlarmClearedEventHandler m_OnHRAlarmClearedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHRAlarmDeclaredEventHandler m_OnHRAlarmDeclaredDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHRAlarmToleranceExceededEventHandler m_OnHRAlarmToleranceExceededDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHRAlarmNotifiedEventHandler m_OnHRAlarmNotifiedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLRAlarmClearedEventHandler m_OnLRAlarmClearedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLRAlarmDeclaredEventHandler m_OnLRAlarmDeclaredDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLRAlarmToleranceExceededEventHandler m_OnLRAlarmToleranceExceededDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLRAlarmNotifiedEventHandler m_OnLRAlarmNotifiedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnCommRxBufferChangedEventHandler m_OnCommRxBufferChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnCommTxBufferChangedEventHandler m_OnCommTxBufferChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnRxLedOnEventHandler m_OnRxLedOnDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnRxLedOffEventHandler m_OnRxLedOffDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnTxLedOnEventHandler m_OnTxLedOnDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnTxLedOffEventHandler m_OnTxLedOffDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnDriverEfficiencyChangedEventHandler m_OnDriverEfficiencyChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnRequestErrorEventHandler m_OnRequestErrorDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnAnyPointValueChangedEventHandler m_OnAnyPointValueChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHighHardLimitReachedEventHandler m_OnHighHardLimitReachedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLowHardLimitReachedEventHandler m_OnLowHardLimitReachedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointSetEventHandler m_OnPointSetDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointResetEventHandler m_OnPointResetDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHAlarmBlinkingEventHandler m_OnHAlarmBlinkingDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHLAlarmBlinkingEventHandler m_OnHLAlarmBlinkingDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHRAlarmBlinkingEventHandler m_OnHRAlarmBlinkingDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLAlarmBlinkingEventHandler m_OnLAlarmBlinkingDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLLAlarmBlinkingEventHandler m_OnLLAlarmBlinkingDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLRAlarmBlinkingEventHandler m_OnLRAlarmBlinkingDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnBeforeRequestEventHandler m_OnBeforeRequestDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointValueChangedEventHandler m_OnPointValueChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_ClickEventHandler m_ClickDelegate;
+        public global::HMITalkLib._DHMITalkEvents_DblClickEventHandler m_DblClickDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnDriverEfficiencyDecreasedEventHandler m_OnDriverEfficiencyDecreasedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnDriverEfficiencyIncreasedEventHandler m_OnDriverEfficiencyIncreasedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnDriverStatusChangedEventHandler m_OnDriverStatusChangedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnErrorClearedEventHandler m_OnErrorClearedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnErrorReceivingEventHandler m_OnErrorReceivingDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnErrorSendingEventHandler m_OnErrorSendingDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnScanStoppedEventHandler m_OnScanStoppedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnRequestCompletedEventHandler m_OnRequestCompletedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnRequestRetriedEventHandler m_OnRequestRetriedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnSuccessfullyReceivedEventHandler m_OnSuccessfullyReceivedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnSuccessfullySentEventHandler m_OnSuccessfullySentDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHAlarmClearedEventHandler m_OnHAlarmClearedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHAlarmDeclaredEventHandler m_OnHAlarmDeclaredDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHAlarmToleranceExceededEventHandler m_OnHAlarmToleranceExceededDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHAlarmNotifiedEventHandler m_OnHAlarmNotifiedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHLAlarmClearedEventHandler m_OnHLAlarmClearedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHLAlarmDeclaredEventHandler m_OnHLAlarmDeclaredDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHLAlarmToleranceExceededEventHandler m_OnHLAlarmToleranceExceededDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnHLAlarmNotifiedEventHandler m_OnHLAlarmNotifiedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLAlarmClearedEventHandler m_OnLAlarmClearedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLAlarmDeclaredEventHandler m_OnLAlarmDeclaredDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLAlarmToleranceExceededEventHandler m_OnLAlarmToleranceExceededDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLAlarmNotifiedEventHandler m_OnLAlarmNotifiedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLLAlarmClearedEventHandler m_OnLLAlarmClearedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLLAlarmDeclaredEventHandler m_OnLLAlarmDeclaredDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLLAlarmToleranceExceededEventHandler m_OnLLAlarmToleranceExceededDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnLLAlarmNotifiedEventHandler m_OnLLAlarmNotifiedDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnRequestStartEventHandler m_OnRequestStartDelegate;
+        public global::HMITalkLib._DHMITalkEvents_OnPointValueDecreasedEventHandler m_OnPointValueDecreasedDelegate;
+
+        /// <summary>
+        /// The connection-point cookie of this sink, needed to detach it again.
+        /// </summary>
+        public int m_dwCookie;
+
+        /// <summary>
         /// Every dispatch method in this class follows the same pattern. It reads the field into a
         /// local, tests the local for null, and then invokes the local. If another thread removes
         /// the last handler between the test and the call, the field may become null, but the local

@@ -43,8 +43,18 @@ namespace RegHMITalk
         /// Derived from the parent of the System folder, so C:\Windows\System32 gives
         /// C:\Windows\SysWOW64.
         /// </summary>
-        private string syswow64 = Path.GetDirectoryName(Environment.GetFolderPath(Environment.SpecialFolder.System)) + @"\SysWOW64";
-        private string system32 = Environment.GetFolderPath(Environment.SpecialFolder.System);
+        private string syswow64 = Path.GetDirectoryName(SystemFolder()) + @"\SysWOW64";
+        private string system32 = SystemFolder();
+
+        /// <summary>
+        /// Mono has no System folder (empty path), so there a System32 folder beside the program
+        /// stands for it.
+        /// </summary>
+        private static string SystemFolder()
+        {
+            string system = Environment.GetFolderPath(Environment.SpecialFolder.System);
+            return system != string.Empty ? system : Application.StartupPath + @"\System32";
+        }
 
         private void btnRegister_Click(object sender, EventArgs e)
         {

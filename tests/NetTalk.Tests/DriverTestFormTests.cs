@@ -119,5 +119,85 @@ namespace NetTalk.Tests
                 Assert.False(File.Exists(log));
             }
         }
+            private static void Pump(int milliseconds)
+        {
+            System.Diagnostics.Stopwatch w = System.Diagnostics.Stopwatch.StartNew();
+            while (w.ElapsedMilliseconds < milliseconds) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
+
+        private static int Count(string text, string part)
+        {
+            return (text.Length - text.Replace(part, "").Length) / part.Length;
+        }
+
+        [Fact]
+        public void DriverInfoTestPollLogAndErrors()
+        {
+            using (Device device = Device.Tcp())
+            using (global::DriverTest.DriverTest form = NewForm())
+            {
+                NetTalkServer server = Field<NetTalkServer>(form, "nettalkServer");
+                server.TcpIpMode = true;
+                server.TcpIpPort = (uint)device.Port;
+                Button test = Field<Button>(form, "btnTest");
+                Field<TextBox>(form, "tbDriverP0").Text = "1";
+                Field<TextBox>(form, "tbNumPoints").Text = "3";
+
+                // An unknown driver: n/a and no Test.
+                Field<ComboBox>(form, "cbDriverName").Text = "NOSUCH";
+                Assert.Equal("n/a", Field<Label>(form, "lbDescripcion").Text);
+                Assert.False(test.Enabled);
+
+                Assert.True(Field<ComboBox>(form, "cbDriverName").Items.Contains("NTMODBUS"));
+                Field<ComboBox>(form, "cbDriverName").Text = "NTMODBUS";
+                Assert.StartsWith("Modbus TCP/RTU master", Field<Label>(form, "lbDescripcion").Text);
+                Assert.Equal("Free", Field<Label>(form, "lbLicenseType").Text);
+                Assert.True(test.Enabled);
+
+                // Write the grid's values, then read them back into the grid; the log gets both.
+                string log = (string)Forms.Call(form, "GetLogFilename");
+                File.Delete(log);
+                Field<CheckBox>(form, "chkLog").Checked = true;
+                BindingList<NetTalkPoint> points = Field<BindingList<NetTalkPoint>>(form, "pointMap");
+                Field<ComboBox>(form, "cbDriverDataType").SelectedIndex = 2;
+                points[0].Value = 5; points[1].Value = 6; points[2].Value = 7;
+                Assert.Equal(string.Empty, Forms.CloseMessageBoxes(() => Forms.Call(form, "btnTest_Click", null, null)));
+                Field<ComboBox>(form, "cbDriverDataType").SelectedIndex = 0;
+                points[0].Value = -1; points[1].Value = -1; points[2].Value = -1;
+                Assert.Equal(string.Empty, Forms.CloseMessageBoxes(() => Forms.Call(form, "btnTest_Click", null, null)));
+                Assert.Equal(new double[] { 5, 6, 7 }, new double[] { points[0].Value, points[1].Value, points[2].Value });
+                Assert.Equal(2, Count(File.ReadAllText(log), "TX: "));
+                Field<CheckBox>(form, "chkLog").Checked = false;
+
+                // Poll repeats the exchange until unchecked; then Test is back.
+                NetTalk nettalk = server.nettalkController.nettalk;
+                nettalk.ClearPanel();
+                Field<CheckBox>(form, "chkPoll").Checked = true;
+                Assert.False(test.Enabled);
+                Pump(1500);
+                Field<CheckBox>(form, "chkPoll").Checked = false;
+                Pump(300);
+                Assert.True(test.Enabled);
+                Assert.True(Count(nettalk.PanelText, "RX: ") > 2);
+
+                // Silent: the panel gets no frames.
+                Field<CheckBox>(form, "chkSilent").Checked = true;
+                nettalk.ClearPanel();
+                Forms.CloseMessageBoxes(() => Forms.Call(form, "btnTest_Click", null, null));
+                Assert.DoesNotContain("RX: ", nettalk.PanelText);
+                Field<CheckBox>(form, "chkSilent").Checked = false;
+
+                // A silent device: the driver's status in the code's message, and the grid back to -1.
+                device.Silent(true);
+                string message = Forms.CloseMessageBoxes(() => Forms.Call(form, "btnTest_Click", null, null));
+                Assert.StartsWith("Driver Error: ", message);
+                Assert.Contains("Timeout: no reply from slave 1", message);
+                Assert.Equal(-1, points[0].Value);
+
+                // A point count that is not a number disables Test.
+                Field<TextBox>(form, "tbNumPoints").Text = "x";
+                Assert.False(test.Enabled);
+            }
+        }
     }
 }
