@@ -12,6 +12,6 @@ status=0
 # One runner a test assembly: Mono aborts when one runner loads the COM interop tests after others.
 for tests in *.Tests.dll; do
   # LD_PRELOAD: the modem-line shim (stubs/modemlines), so Mono's SerialPort opens a socat pty.
-  MONO_IOMAP=all xvfb-run -a env LD_PRELOAD="$PWD/libmodemlines.so" mono "$RUNNER" "$tests" -noshadow || status=1
+  MONO_IOMAP=all timeout 900 xvfb-run -a env LD_PRELOAD="$PWD/libmodemlines.so" mono "$RUNNER" "$tests" -noshadow || status=1
 done
 exit $status
