@@ -83,6 +83,11 @@ namespace NetTalk.Tests
                 Assert.Equal(new double[] { -1, 7.5, -1 }, new double[] { points[0].Value, points[1].Value, points[2].Value });
                 Assert.Equal("seven", points[2].Text);
 
+                // Copy table puts the grid, with its headers, on the clipboard.
+                Forms.Call(form, "btnCopyTable_Click", null, null);
+                Assert.Contains("Point#\tValue\tText", Clipboard.GetText());
+                Assert.Contains("2 (2h)\t-1\tseven", Clipboard.GetText());
+
                 // Clear table puts every point back to -1 and no text.
                 Forms.Call(form, "btnClearTable_Click", null, null);
                 Assert.Equal(-1, points[1].Value);

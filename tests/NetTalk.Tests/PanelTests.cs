@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 
 namespace NetTalk.Tests
@@ -59,6 +60,47 @@ namespace NetTalk.Tests
             n.FreezePanel = true;
             n.WriteToPanel("frozen");
             Assert.Equal(string.Empty, n.PanelText);
+        }
+            [Fact]
+        public void MenuWithoutConnection()
+        {
+            NetTalk n = new NetTalk();
+            n.DateTimeFormat = string.Empty;
+            Forms.Call(n, "hidePanelToolStripMenuItem_Click", null, null);
+            Assert.False(n.ShowPanel);
+            Forms.Call(n, "hidePanelToolStripMenuItem_Click", null, null);
+            Assert.True(n.ShowPanel);
+            Forms.Call(n, "freezePanelToolStripMenuItem_Click", null, null);
+            Assert.True(n.FreezePanel);
+            Forms.Call(n, "freezePanelToolStripMenuItem_Click", null, null);
+            Assert.False(n.FreezePanel);
+
+            Forms.Call(n, "abortCommunicationToolStripMenuItem_Click", null, null);
+            Forms.Call(n, "closeConnectionToolStripMenuItem_Click", null, null);
+            Forms.Call(n, "reconnectToolStripMenuItem_Click", null, null);
+            Assert.Equal("No communication active\nConnection is already closed\nReconnecting socket...\nNo previous connection exists yet", n.PanelText.Replace("\r", ""));
+            Forms.Call(n, "clearPanelToolStripMenuItem_Click", null, null);
+            Assert.Equal(string.Empty, n.PanelText);
+
+            // About: the control's name and version, closed with its button.
+            string about = null;
+            Timer timer = new Timer();
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name == "xabout")
+                    {
+                        about = f.Text + "|" + f.Controls[1].Text;
+                        ((Button)f.Controls[2]).PerformClick();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            Forms.Call(n, "aboutToolStripMenuItem_Click", null, null);
+            timer.Stop();
+            Assert.Equal("About NetTalk|Version " + typeof(NetTalk).Assembly.GetName().Version, about);
         }
     }
 }
