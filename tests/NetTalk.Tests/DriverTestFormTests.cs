@@ -96,6 +96,30 @@ namespace NetTalk.Tests
         }
 
         [Fact]
+        public void SettingsPanelWritesTheConnection()
+        {
+            using (global::DriverTest.DriverTest form = NewForm())
+            {
+                NetTalkServer server = Field<NetTalkServer>(form, "nettalkServer");
+                NetTalkPropertiesPanel panel = Field<NetTalkPropertiesPanel>(form, "netTalkPropertiesPanel");
+                Assert.Contains(" Driver Test v1.0/" + (8 * System.IntPtr.Size) + " - Driver Testing Utility", form.Text);
+                Forms.Call(panel, "tcpipRadioButton_Clicked", null, null);
+                Assert.True(server.TcpIpMode);
+                Assert.False(panel.Controls.Contains(Field<TextBox>(panel, "serialTimeoutTextBox")));
+                Assert.True(panel.Controls.Contains(Field<TextBox>(panel, "tcpipPortTextBox")));
+                Field<TextBox>(panel, "tcpipPortTextBox").Text = "1502";
+                Assert.Equal(1502u, server.TcpIpPort);
+
+                Forms.Call(panel, "serialRadioButton_Clicked", null, null);
+                Assert.False(server.TcpIpMode);
+                Field<ComboBox>(panel, "serialBaudrateComboBox").SelectedItem = 19200;
+                Field<TextBox>(panel, "serialT3DelayTextBox").Text = "25";
+                Assert.Equal(19200, server.SerialBaudRate);
+                Assert.Equal(25u, server.SerialT3Delay);
+            }
+        }
+
+        [Fact]
         public void NotAConfigurationShowsItsError()
         {
             string file = Path.Combine(Path.GetTempPath(), "drivertest-other.xml");
