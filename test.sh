@@ -9,9 +9,14 @@ cd out
 cp "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/* .
 RUNNER=xunit.console.exe
 status=0
+rm -f TestResults.txt
 # One runner a test assembly: Mono aborts when one runner loads the COM interop tests after others.
 for tests in *.Tests.dll; do
   # LD_PRELOAD: the modem-line shim (stubs/modemlines), so Mono's SerialPort opens a socat pty.
-  MONO_IOMAP=all timeout 900 xvfb-run -a env LD_PRELOAD="$PWD/libmodemlines.so" mono "$RUNNER" "$tests" -noshadow || status=1
+  MONO_IOMAP=all timeout 900 xvfb-run -a env LD_PRELOAD="$PWD/libmodemlines.so" mono "$RUNNER" "$tests" -noshadow | tee -a TestResults.txt
+  [ "${PIPESTATUS[0]}" = 0 ] || status=1
 done
+# The runners' summaries as one closing line.
+grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' TestResults.txt | awk -F'[:,] *' '{t+=$2; f+=$4+$6} END {print t-f " passed, " f " failed"}'
+rm -f TestResults.txt
 exit $status
