@@ -384,7 +384,7 @@ namespace NetTalkComponent
 
 				ArrayList parameterlist = CSVParser(masterdriverstring);
 				
-				// A malformed string gives an empty list: no field of the previous driver is kept.
+				// A malformed string gives an empty list, which names no driver.
 				if (parameterlist.Count == 0)
 				{
 					return false;
