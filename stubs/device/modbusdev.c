@@ -15,6 +15,7 @@
 #include <sys/socket.h>
 #include <termios.h>
 #include <unistd.h>
+#include "../crc16.h"
 
 #ifndef N
 #define N 100
@@ -66,16 +67,6 @@ static int execute(const uint8_t *q, int n, uint8_t *r)
 	r[0] = fn | 0x80;
 	r[1] = ex;
 	return 2;
-}
-
-static uint16_t crc16(const uint8_t *p, int n)
-{
-	uint16_t crc = 0xFFFF;
-	while (n--) {
-		crc ^= *p++;
-		for (int b = 0; b < 8; b++) crc = (crc & 1) ? (crc >> 1) ^ 0xA001 : crc >> 1;
-	}
-	return crc;
 }
 
 static int tcp(int port)

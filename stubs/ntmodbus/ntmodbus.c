@@ -12,6 +12,7 @@
 #include <stdlib.h>
 #include <string.h>
 #include <time.h>
+#include "../crc16.h"
 
 #define MAXPOINTS 1000
 #define MAXTEXT 1000
@@ -31,16 +32,6 @@ static char texts[MAXPOINTS][MAXTEXT];
 static void copyout(char *dst, const char *src)
 {
 	snprintf(dst, MAXTEXT, "%s", src);
-}
-
-static uint16_t crc16(const uint8_t *p, int n)
-{
-	uint16_t crc = 0xFFFF;
-	while (n--) {
-		crc ^= *p++;
-		for (int b = 0; b < 8; b++) crc = (crc & 1) ? (crc >> 1) ^ 0xA001 : crc >> 1;
-	}
-	return crc;
 }
 
 static long elapsed_ms(void)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using NetTalk;
@@ -140,7 +139,7 @@ namespace NetTalkLibrary.Tests
                 Assert.True(n.Reconnect());
                 Assert.True(n.IsConnected);
                 // The user clicks the connection button of the control's tool strip.
-                ((ToolStripButton)typeof(NetTalk.NetTalk).GetField("ToolStripConnectionButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(n)).PerformClick();
+                ((ToolStripButton)Forms.Get(n, "ToolStripConnectionButton")).PerformClick();
 
                 Assert.Equal(new[] { "exception FormatException", "connected False", "disconnected", "connected False", "user" }, events);
                 Assert.Contains(messages, m => m.EndsWith("> Socket connected (127.0.0.1:" + device.Port + " TCP)"));
@@ -205,10 +204,10 @@ namespace NetTalkLibrary.Tests
         [Fact]
         public void InjectedReplyTakesThePlaceOfTheLink()
         {
-            using (SilentDevice silent = new SilentDevice())
+            device.Silent(true);
             using (NetTalk.NetTalk n = new NetTalk.NetTalk())
             {
-                Assert.True(n.TcpIpConnect(Host, silent.Port));
+                Assert.True(n.TcpIpConnect(Host, device.Port));
                 // The reply to the driver's first request (transaction 1), in two chunks: 42 and -2.
                 n.InjectSimulatedReply("0001000000070103", "04002AFFFE");
                 Assert.True(n.SyncReadAnalog(Driver(n), 2, "1", "0", "S", "", "", "", "", "", "", ""));
@@ -221,20 +220,21 @@ namespace NetTalkLibrary.Tests
         [Fact]
         public void ErrorsCarryTheDriverStatus()
         {
-            using (SilentDevice silent = new SilentDevice())
+            device.Silent(true);
             using (NetTalk.NetTalk n = new NetTalk.NetTalk())
             {
                 string drv = Driver(n);
                 Assert.False(n.SyncReadAnalog(drv, 1, "1", "", "", "", "", "", "", "", "", ""));
                 Assert.EndsWith("> [0505] STATUS: Connection must be open first", n.Status);
 
-                Assert.True(n.TcpIpConnect(Host, silent.Port, TcpIpProtocolType.Tcp, 300, 0));
+                Assert.True(n.TcpIpConnect(Host, device.Port, TcpIpProtocolType.Tcp, 300, 0));
                 Assert.False(n.SyncReadAnalog(drv, 1, "1", "", "", "", "", "", "", "", "", ""));
                 Assert.EndsWith("> Timeout: no reply from slave 1 within 300 ms", n.Status);
                 Assert.Contains("> *** Timeout: no reply from slave 1 within 300 ms ***\n", n.PanelText.Replace("\r", ""));
                 Assert.EndsWith("> Communication error", n.PanelText);
             }
 
+            device.Silent(false);
             using (NetTalk.NetTalk n = new NetTalk.NetTalk())
             {
                 Assert.True(n.TcpIpConnect(Host, device.Port));
@@ -246,10 +246,10 @@ namespace NetTalkLibrary.Tests
         [Fact]
         public void AbortStopsAnExchange()
         {
-            using (SilentDevice silent = new SilentDevice())
+            device.Silent(true);
             using (NetTalk.NetTalk n = new NetTalk.NetTalk())
             {
-                Assert.True(n.TcpIpConnect(Host, silent.Port, TcpIpProtocolType.Tcp, 5000, 0));
+                Assert.True(n.TcpIpConnect(Host, device.Port, TcpIpProtocolType.Tcp, 5000, 0));
                 Assert.True(n.AsyncReadAnalog(Driver(n), 1, "1", "", "", "", "", "", "", "", "", ""));
                 PumpUntil(() => n.PanelText.Contains("TX: "));
                 // The request is out and the device is silent: the abort ends the wait for the reply.
