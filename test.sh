@@ -12,8 +12,9 @@ status=0
 rm -f TestResults.txt
 # One runner a test assembly: Mono aborts when one runner loads the COM interop tests after others.
 for tests in *.Tests.dll; do
-  # LD_PRELOAD: the modem-line shim (stubs/modemlines), so Mono's SerialPort opens a socat pty.
-  MONO_IOMAP=all timeout 900 xvfb-run -a env LD_PRELOAD="$PWD/libmodemlines.so" mono "$RUNNER" "$tests" -noshadow | tee -a TestResults.txt
+  # LD_PRELOAD: the modem-line shim (stubs/modemlines), so Mono's SerialPort opens a socat pty;
+  # FONTCONFIG_FILE: the forms' font (stubs/fonts), as in the README's start commands.
+  MONO_IOMAP=all timeout 900 xvfb-run -a env LD_PRELOAD="$PWD/libmodemlines.so" FONTCONFIG_FILE="$PWD/fonts.conf" mono "$RUNNER" "$tests" -noshadow | tee -a TestResults.txt
   [ "${PIPESTATUS[0]}" = 0 ] || status=1
 done
 # The runners' summaries as one closing line.
