@@ -4,7 +4,6 @@
 // machine: Win32_Processor from /proc/cpuinfo, Win32_BIOS and Win32_BaseBoard from
 // /sys/class/dmi/id, Win32_LogicalDisk from the file system id of "/". A property the machine does
 // not give is missing (null), as in WMI.
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -106,7 +105,7 @@ namespace System.Management
         }
     }
 
-    public class ManagementObjectCollection : ICollection, IEnumerable, IDisposable
+    public class ManagementObjectCollection
     {
         private readonly List<ManagementBaseObject> items;
 
@@ -115,23 +114,12 @@ namespace System.Management
             this.items = items;
         }
 
-        public int Count { get { return items.Count; } }
-        public bool IsSynchronized { get { return false; } }
-        public object SyncRoot { get { return this; } }
-        public void CopyTo(Array array, int index) { ((ICollection)items).CopyTo(array, index); }
-        public void Dispose() { }
-
         public ManagementObjectEnumerator GetEnumerator()
         {
             return new ManagementObjectEnumerator(items);
         }
 
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
-        }
-
-        public class ManagementObjectEnumerator : IEnumerator, IDisposable
+        public class ManagementObjectEnumerator
         {
             private readonly List<ManagementBaseObject> items;
             private int index = -1;
@@ -142,10 +130,7 @@ namespace System.Management
             }
 
             public ManagementBaseObject Current { get { return items[index]; } }
-            object IEnumerator.Current { get { return Current; } }
             public bool MoveNext() { return ++index < items.Count; }
-            public void Reset() { index = -1; }
-            public void Dispose() { }
         }
     }
 }

@@ -1,5 +1,5 @@
 /* Stand-in for the field device: a Modbus slave holding 100 registers and 100 coils (addresses
- * 0..99) in memory, all zero at start. Functions 1, 3, 5, 6, 15, 16; exception 2 for addresses it
+ * 0..99) in memory, all zero at start. Functions 1, 3, 15, 16; exception 2 for addresses it
  * does not hold, 1 for other functions, 3 for bad counts.
  *   modbusdev tcp PORT          Modbus TCP on 127.0.0.1:PORT (any unit id)
  *   modbusdev rtu PATH [SLAVE]  Modbus RTU with CRC16 on a serial path, e.g. a socat pty (slave 1) */
@@ -17,9 +17,7 @@
 #include <unistd.h>
 #include "../crc16.h"
 
-#ifndef N
 #define N 100
-#endif
 #define MAXCLIENTS 16
 
 static uint16_t regs[N];
@@ -44,14 +42,6 @@ static int execute(const uint8_t *q, int n, uint8_t *r)
 			memset(r + 2, 0, r[1]);
 			for (int i = 0; i < cnt; i++) r[2 + i / 8] |= coils[addr + i] << (i % 8);
 			return 2 + r[1];
-		}
-	} else if (fn == 5 || fn == 6) {
-		if (addr >= N) ex = 2;
-		else if (fn == 5 && cnt != 0xFF00 && cnt != 0) ex = 3;
-		else {
-			if (fn == 5) coils[addr] = cnt != 0; else regs[addr] = cnt;
-			memcpy(r, q, 5);
-			return 5;
 		}
 	} else if (fn == 15 || fn == 16) {
 		if (n < 6 || cnt < 1 || cnt > (fn == 15 ? 1968 : 123) || q[5] != (fn == 15 ? (cnt + 7) / 8 : cnt * 2) || n < 6 + q[5]) ex = 3;
@@ -149,15 +139,13 @@ static int rtu(const char *path, int slave)
 		while ((need = rtulen(q, n)) && n >= need) {
 			uint8_t r[300];
 			int m;
-			if (crc16(q, need - 2) == (q[need - 2] | q[need - 1] << 8) && (q[0] == slave || q[0] == 0)) {
+			if (crc16(q, need - 2) == (q[need - 2] | q[need - 1] << 8) && q[0] == slave) {
+				uint16_t crc;
 				m = execute(q + 1, need - 3, r + 1);
-				if (q[0] == slave) {
-					uint16_t crc;
-					r[0] = slave;
-					crc = crc16(r, m + 1);
-					r[m + 1] = crc; r[m + 2] = crc >> 8;
-					if (write(fd, r, m + 3) < 0) perror("modbusdev: write");
-				}
+				r[0] = slave;
+				crc = crc16(r, m + 1);
+				r[m + 1] = crc; r[m + 2] = crc >> 8;
+				if (write(fd, r, m + 3) < 0) perror("modbusdev: write");
 			}
 			memmove(q, q + need, n - need);
 			n -= need;

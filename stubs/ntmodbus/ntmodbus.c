@@ -26,7 +26,7 @@ static uint8_t tx[BUFSZ], rx[BUFSZ];
 static int txsize, txflag, rxwait, rxbase;
 static struct timespec t0;
 static char status[MAXTEXT];
-static double values[MAXPOINTS], dates[MAXPOINTS];
+static double values[MAXPOINTS];
 static char texts[MAXPOINTS][MAXTEXT];
 
 static void copyout(char *dst, const char *src)
@@ -122,7 +122,6 @@ static const char *exceptiontext(int code)
 static int takepdu(const uint8_t *pdu, int n)
 {
 	int fn = tx[linktype == 1 ? 7 : 1];
-	double now = (double)time(NULL) / 86400.0 + 25569.0;	/* OLE Automation date, UTC */
 
 	if (pdu[0] == (fn | 0x80)) {
 		snprintf(status, sizeof status, "Modbus exception %d: %s", pdu[1], exceptiontext(pdu[1]));
@@ -152,7 +151,6 @@ static int takepdu(const uint8_t *pdu, int n)
 		snprintf(status, sizeof status, "Bad reply frame: write echo does not match the request");
 		return -1;
 	}
-	for (int i = 0; i < chunk; i++) dates[done + i] = now;
 	return 0;
 }
 
@@ -192,12 +190,8 @@ short DLLSafeInitDriver(uint16_t Platform, uint16_t LinkType, int16_t OcxIDNumbe
 	return 1;
 }
 
-short DLLSafeCloseDriver(void)
-{
-	state = 0;
-	txflag = rxwait = txsize = 0;
-	return 1;
-}
+/* Bound by NetTalk but never called: bare exports. */
+short DLLSafeCloseDriver(void) { return 1; }
 
 /* Starts an exchange (1), keeps it running (1) or ends it: 0 on a parameter error or timeout. */
 short DLLIdleCall(void)
@@ -285,14 +279,9 @@ uint8_t DLLSetPointValue(uint16_t index, double value)
 
 double DLLGetPointValue(uint16_t index) { return index < MAXPOINTS ? values[index] : 0.0; }
 
-uint8_t DLLSetPointDate(uint16_t index, double date)
-{
-	if (index >= MAXPOINTS) return 0;
-	dates[index] = date;
-	return 1;
-}
-
-double DLLGetPointDate(uint16_t index) { return index < MAXPOINTS ? dates[index] : 0.0; }
+/* Bound by NetTalk but never called: bare exports. */
+uint8_t DLLSetPointDate(uint16_t index, double date) { return 0; }
+double DLLGetPointDate(uint16_t index) { return 0.0; }
 
 uint8_t DLLSetPointText(uint16_t index, const char *text, uint16_t len)
 {

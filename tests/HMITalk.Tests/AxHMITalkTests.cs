@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using System.Windows.Forms;
 using AxHMITalkLib;
 using Xunit;
 
@@ -11,42 +10,10 @@ namespace HMITalk.Tests
     // meet the guard, and the control's side of the event path is played by calling the multicaster.
     public class AxHMITalkGuardTests
     {
-        // Mono's exception reads "<kind>:<member>" (kind PropertyGet, PropertySet or Invoke).
-        private static string Thrown(Action call)
-        {
-            return Assert.Throws<AxHost.InvalidActiveXStateException>(() => call()).ToString();
-        }
-
-        [Fact]
-        public void MembersThrowNamingThemselvesBeforeTheControlExists()
-        {
-            AxHMITalk ax = new AxHMITalk();
-            Assert.Equal("PropertyGet:ArrayOfPointUnits", Thrown(() => { string s = ax.ArrayOfPointUnits; }));
-            Assert.Equal("PropertySet:ElapsedSeconds", Thrown(() => ax.ElapsedSeconds = 1.5));
-            Assert.Equal("Invoke:FindPoint", Thrown(() => ax.FindPoint("P1")));
-        }
-
-        // Each member spells its own name in its guard; a copied guard naming a neighbour shows here.
         [Fact]
         public void EveryPropertyAndMethodNamesItself()
         {
-            AxHMITalk ax = new AxHMITalk();
-            int members = 0;
-            foreach (MethodInfo m in typeof(AxHMITalk).GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
-            {
-                if (m.IsSpecialName && (m.Name.StartsWith("add_") || m.Name.StartsWith("remove_")))
-                {
-                    continue; // event accessors
-                }
-                // A property's accessor names the property; a get_/set_ method names itself.
-                string name = m.IsSpecialName ? m.Name.Substring(4) : m.Name;
-                string kind = m.IsSpecialName ? (m.Name.StartsWith("get_") ? "PropertyGet" : "PropertySet") : "Invoke";
-                object[] args = Array.ConvertAll(m.GetParameters(), p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null);
-                TargetInvocationException e = Assert.Throws<TargetInvocationException>(() => m.Invoke(ax, args));
-                Assert.IsType<AxHost.InvalidActiveXStateException>(e.InnerException);
-                Assert.Equal(kind + ":" + name, e.InnerException.ToString());
-                members++;
-            }
+            int members = AxWrapper.Tests.Guards.EveryMemberNamesItself(new AxHMITalk());
             Assert.True(members > 500, members.ToString());
         }
     }
@@ -66,31 +33,6 @@ namespace HMITalk.Tests
         }
 
         [Fact]
-        public void AlarmEventsReachTheirHandlers()
-        {
-            AxHMITalk ax = new AxHMITalk();
-            AxHMITalkEventMulticaster control = new AxHMITalkEventMulticaster(ax);
-            _DHMITalkEvents_OnHAlarmDeclaredEvent declared = null;
-            _DHMITalkEvents_OnHRAlarmClearedEvent cleared = null;
-            ax.OnHAlarmDeclared += (s, e) => declared = e;
-            ax.OnHRAlarmCleared += (s, e) => cleared = e;
-            control.OnHAlarmDeclared(3);
-            control.OnHRAlarmCleared(4);
-            Assert.Equal(3, declared.point);
-            Assert.Equal(4, cleared.point);
-        }
-
-        [Fact]
-        public void EventWithoutDataArrivesWithPlainEventArgs()
-        {
-            AxHMITalk ax = new AxHMITalk();
-            EventArgs args = null;
-            ax.OnTimer += (s, e) => args = e;
-            new AxHMITalkEventMulticaster(ax).OnTimer();
-            Assert.Equal(typeof(EventArgs), args.GetType());
-        }
-
-        [Fact]
         public void RequestStartHandsTheHandlersCancelBackToTheControl()
         {
             AxHMITalk ax = new AxHMITalk();
@@ -107,7 +49,7 @@ namespace HMITalk.Tests
         }
 
         // Every event of the control raises the wrapper event of the same name (Click: ClickEvent),
-        // once, and no other.
+        // once, and no other, with the arguments its handler takes (plain EventArgs when it has none).
         [Fact]
         public void EveryControlEventRaisesItsOwnWrapperEvent()
         {
@@ -117,15 +59,17 @@ namespace HMITalk.Tests
             {
                 AxHMITalk ax = new AxHMITalk();
                 List<string> raised = new List<string>();
+                string expected = null;
                 foreach (MethodInfo m in events)
                 {
                     EventInfo ev = typeof(AxHMITalk).GetEvent(m.Name == "Click" ? "ClickEvent" : m.Name);
                     Assert.True(ev != null, m.Name);
                     ev.AddEventHandler(ax, Delegate.CreateDelegate(ev.EventHandlerType, new Recorder(raised, ev.Name), typeof(Recorder).GetMethod("Handle")));
+                    if (m == fired) { expected = ev.Name + " " + ev.EventHandlerType.GetMethod("Invoke").GetParameters()[1].ParameterType.Name; }
                 }
                 object[] args = Array.ConvertAll(fired.GetParameters(), p => Activator.CreateInstance(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType));
                 fired.Invoke(new AxHMITalkEventMulticaster(ax), args);
-                Assert.Equal(new[] { fired.Name == "Click" ? "ClickEvent" : fired.Name }, raised);
+                Assert.Equal(new[] { expected }, raised);
             }
         }
 
@@ -142,7 +86,7 @@ namespace HMITalk.Tests
 
             public void Handle(object sender, object e)
             {
-                raised.Add(name);
+                raised.Add(name + " " + e.GetType().Name);
             }
         }
     }

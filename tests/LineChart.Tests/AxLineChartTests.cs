@@ -1,6 +1,4 @@
 using System;
-using System.Drawing;
-using System.Windows.Forms;
 using AxLineChartLib;
 using Xunit;
 
@@ -10,39 +8,12 @@ namespace LineChart.Tests
     // its ocx stays null, which is the state the guard is for.
     public class AxLineChartGuardTests
     {
-        // Mono's InvalidActiveXStateException.ToString() is "<kind>:<member>".
+        // BackColor alone has no guard: it keeps its value on the base control.
         [Fact]
-        public void PropertyGet_BeforeControlExists_ThrowsNamingMember()
+        public void EveryPropertyAndMethodNamesItself()
         {
-            var chart = new AxLineChart();
-            var ex = Assert.Throws<AxHost.InvalidActiveXStateException>(() => { var v = chart.Pen1MaxValue; });
-            Assert.Equal("PropertyGet:Pen1MaxValue", ex.ToString());
-        }
-
-        [Fact]
-        public void PropertySet_BeforeControlExists_ThrowsNamingMember()
-        {
-            var chart = new AxLineChart();
-            var ex = Assert.Throws<AxHost.InvalidActiveXStateException>(() => chart.GridColor = Color.Blue);
-            Assert.Equal("PropertySet:GridColor", ex.ToString());
-        }
-
-        [Fact]
-        public void Method_BeforeControlExists_ThrowsNamingMember()
-        {
-            var chart = new AxLineChart();
-            var ex = Assert.Throws<AxHost.InvalidActiveXStateException>(() => chart.SetPenValue(1, 2, 3.5));
-            Assert.Equal("Invoke:SetPenValue", ex.ToString());
-        }
-
-        // BackColor is the one member without the guard: before the control exists it keeps the
-        // value on the base control.
-        [Fact]
-        public void BackColor_BeforeControlExists_IsKeptWithoutThrowing()
-        {
-            var chart = new AxLineChart();
-            chart.BackColor = Color.Red;
-            Assert.Equal(Color.Red, chart.BackColor);
+            int members = AxWrapper.Tests.Guards.EveryMemberNamesItself(new AxLineChart(), "BackColor");
+            Assert.True(members > 100, members.ToString());
         }
     }
 
@@ -78,14 +49,6 @@ namespace LineChart.Tests
             Assert.Equal(1, args.shift);
             Assert.Equal(120, args.x);
             Assert.Equal(45, args.y);
-        }
-
-        [Fact]
-        public void Event_WithNoHandler_IsDropped()
-        {
-            var multicaster = new AxLineChartEventMulticaster(new AxLineChart());
-            multicaster.DblClick();
-            multicaster.MouseUp(1, 0, 5, 6);
         }
     }
 }

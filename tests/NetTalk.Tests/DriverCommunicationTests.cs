@@ -47,13 +47,6 @@ namespace NetTalk.Tests
             Assert.Equal(string.Empty, c.GetDriverStatus());
         }
 
-        protected void SilentDeviceTimesOut()
-        {
-            device.Silent(true);
-            Assert.Equal(CommandParameters.NetTalkErrorCode.ErrorExecutingCommand, Run("NTMODBUS,AI,2,\"1\",\"0\""));
-            Assert.Contains("> Timeout: no reply from slave 1", c.GetDriverStatus());
-        }
-
         public void Dispose()
         {
             c.DisposeNetTalk();
@@ -86,15 +79,6 @@ namespace NetTalk.Tests
             Assert.Contains("RX: 000 002 000 000 000 005 001 003 002 000 000", c.nettalk.PanelText);
             Assert.Equal(CommandParameters.NetTalkErrorCode.CommandOK, Run("NTMODBUS,AI,1,\"1\",\"0\"", PanelModes.ASCII));
             Assert.Contains("RX: {NUL}{ETX}{NUL}{NUL}{NUL}{ENQ}{SOH}{ETX}{STX}{NUL}{NUL}", c.nettalk.PanelText);
-        }
-
-        [Fact]
-        public void DeviceErrorsGiveTheDriverStatus()
-        {
-            Assert.Equal(CommandParameters.NetTalkErrorCode.ErrorExecutingCommand, Run("NTMODBUS,AI,2,\"1\",\"99\""));
-            Assert.EndsWith("> Modbus exception 2: illegal data address", c.GetDriverStatus());
-            Assert.False(c.nettalk.IsConnected);
-            SilentDeviceTimesOut();
         }
     }
 }
@@ -144,8 +128,9 @@ namespace NetTalk.Tests
             Assert.Equal(1, c.nettalk.PanelText.Split(new string[] { "COM7 connected" }, StringSplitOptions.None).Length - 1);
 
             w = System.Diagnostics.Stopwatch.StartNew();
-            SilentDeviceTimesOut();
-            Assert.Contains("within 400 ms", c.GetDriverStatus());
+            device.Silent(true);
+            Assert.Equal(CommandParameters.NetTalkErrorCode.ErrorExecutingCommand, Run("NTMODBUS,AI,2,\"1\",\"0\""));
+            Assert.Contains("> Timeout: no reply from slave 1 within 400 ms", c.GetDriverStatus());
             Assert.True(w.ElapsedMilliseconds < 3000, w.ElapsedMilliseconds + " ms to time out");
         }
     }

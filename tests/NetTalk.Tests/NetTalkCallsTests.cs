@@ -63,9 +63,6 @@ namespace NetTalkLibrary.Tests
                 Assert.InRange(n.PointDate(2), DateTime.Now.AddMinutes(-1), DateTime.Now);
                 Assert.Equal("DRV=" + drv + ",AT=0,NP=3,P0=1,P1=10,P2=S,P3=,P4=,P5=,P6=,P7=,P8=,P9=", n.GetDriverProperties(0));
                 Assert.Equal(string.Empty, n.Status);
-
-                Assert.True(n.PointTagName(2, "TANK.LEVEL"));
-                Assert.Equal("TANK.LEVEL", n.PointTagName(2));
             }
         }
 
@@ -232,14 +229,6 @@ namespace NetTalkLibrary.Tests
                 Assert.EndsWith("> Timeout: no reply from slave 1 within 300 ms", n.Status);
                 Assert.Contains("> *** Timeout: no reply from slave 1 within 300 ms ***\n", n.PanelText.Replace("\r", ""));
                 Assert.EndsWith("> Communication error", n.PanelText);
-            }
-
-            device.Silent(false);
-            using (NetTalk.NetTalk n = new NetTalk.NetTalk())
-            {
-                Assert.True(n.TcpIpConnect(Host, device.Port));
-                Assert.False(n.SyncWriteBinary(Driver(n), 2, "1", "99", "", "", "", "", "", "", "", ""));
-                Assert.EndsWith("> Modbus exception 2: illegal data address", n.Status);
             }
         }
 

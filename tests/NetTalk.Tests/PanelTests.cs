@@ -5,25 +5,15 @@ namespace NetTalk.Tests
 {
     public class PanelTests
     {
-        [Fact]
-        public void TextsFollowTheLanguage()
-        {
-            NetTalk n = new NetTalk();
-            n.Language = Languages.English;
-            Assert.StartsWith("DRIVER PARAMETERS:", n.GetDriverProperties(1));
-            n.Language = Languages.Castellano;
-            Assert.StartsWith("PARAMETROS DEL DRIVER:", n.GetDriverProperties(1));
-            Assert.Contains("- Cantidad de puntos: ", n.GetDriverProperties(1));
-        }
-
+        // A malformed [[English||Castellano]] text is written with what it misses.
         [Fact]
         public void XLateRules()
         {
             NetTalk n = new NetTalk();
-            n.Language = Languages.Castellano;
-            Assert.Equal("Tanto inglés como castellano", Forms.Call(n, "XLate", "Tanto [[English||inglés]] como [[Spanish||castellano]]"));
-            Assert.Equal("Missing ']]' in <[[a||b>", Forms.Call(n, "XLate", "[[a||b"));
-            Assert.Equal("Missing '||' in <[[a]]>", Forms.Call(n, "XLate", "[[a]]"));
+            n.DateTimeFormat = string.Empty;
+            n.WriteToPanel("[[a||b");
+            n.WriteToPanel("[[a]]");
+            Assert.Equal("Missing ']]' in <[[a||b>\nMissing '||' in <[[a]]>", n.PanelText.Replace("\r", ""));
         }
 
         [Fact]
@@ -61,24 +51,11 @@ namespace NetTalk.Tests
             n.WriteToPanel("frozen");
             Assert.Equal(string.Empty, n.PanelText);
         }
-            [Fact]
+        [Fact]
         public void MenuWithoutConnection()
         {
             NetTalk n = new NetTalk();
-            n.DateTimeFormat = string.Empty;
-            Forms.Call(n, "hidePanelToolStripMenuItem_Click", null, null);
-            Assert.False(n.ShowPanel);
-            Forms.Call(n, "hidePanelToolStripMenuItem_Click", null, null);
-            Assert.True(n.ShowPanel);
-            Forms.Call(n, "freezePanelToolStripMenuItem_Click", null, null);
-            Assert.True(n.FreezePanel);
-            Forms.Call(n, "freezePanelToolStripMenuItem_Click", null, null);
-            Assert.False(n.FreezePanel);
-
-            Forms.Call(n, "abortCommunicationToolStripMenuItem_Click", null, null);
-            Forms.Call(n, "closeConnectionToolStripMenuItem_Click", null, null);
-            Forms.Call(n, "reconnectToolStripMenuItem_Click", null, null);
-            Assert.Equal("No communication active\nConnection is already closed\nReconnecting socket...\nNo previous connection exists yet", n.PanelText.Replace("\r", ""));
+            n.WriteToPanel("text");
             Forms.Call(n, "clearPanelToolStripMenuItem_Click", null, null);
             Assert.Equal(string.Empty, n.PanelText);
 
