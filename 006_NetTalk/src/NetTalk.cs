@@ -1696,9 +1696,9 @@ namespace NetTalk
 
         public bool SavePanel(string Filename, bool Append)
         {
-            using (StreamWriter outputFile = new StreamWriter(Filename, Append))
+            try
             {
-                try
+                using (StreamWriter outputFile = new StreamWriter(Filename, Append))
                 {
                     outputFile.Write(XLate("[[CAPTURED DATA FROM DRIVER||INFORMACION CAPTURADA DEL DRIVER]]") + Environment.NewLine);
                     outputFile.Write(XLate("[[DATE||FECHA]]: ") + GetDateStamp(2) + Environment.NewLine + Environment.NewLine);
@@ -1715,11 +1715,11 @@ namespace NetTalk
                     outputFile.Write(XLate("([[PANEL SET TO||PANEL CONFIGURADO A]] " + this.PanelLines.ToString() + " [[LINES||LINEAS]])" + Environment.NewLine));
                     return true;
                 }
-                catch (System.Exception exc)
-                {
-                    FireExceptionEvent(exc);
-                    SetLastException(exc.Message);
-                }
+            }
+            catch (System.Exception exc)
+            {
+                FireExceptionEvent(exc);
+                SetLastException(exc.Message);
             }
             return false;
         }
@@ -3053,8 +3053,8 @@ namespace NetTalk
 
         /// <summary>
         /// A string of only digits and dots is used as it is; anything else is resolved through DNS
-        /// and the first address returned is used. The last character is not checked, so "1.2.3.a"
-        /// counts as numeric.
+        /// and the first IPv4 address returned is used (the socket is IPv4), else the first one. The
+        /// last character is not checked, so "1.2.3.a" counts as numeric.
         /// </summary>
         public string GetIPFromURL(string url)
         {
@@ -3074,7 +3074,7 @@ namespace NetTalk
             if (!soloesIP)
             {
                 IPAddress[] ips = Dns.GetHostAddresses(url);
-                return ips[0].ToString();
+                return (Array.Find(ips, ip => ip.AddressFamily == AddressFamily.InterNetwork) ?? ips[0]).ToString();
             }
             else
             {
@@ -3280,6 +3280,7 @@ namespace NetTalk
                 Ping pingObject = new Ping();
                 AppendPanelText(false, XLate("[[Pinging IP||Enviando ping a IP]] ") + this._tcpIpAddress + "...");
                 PingReply pr = pingObject.Send(ipa);
+                pingObject.Dispose();
                 if (pr.Status == IPStatus.Success)
                 {
                     AppendPanelText(false, XLate("[[Ping OK to IP||Ping OK a IP]] ") + this._tcpIpAddress);
@@ -3649,9 +3650,10 @@ namespace NetTalk
 
         /// <summary>
         /// Runs one driver exchange. It refuses while a connection is opening or closing, while
-        /// another call is running, or when NumPoints is above 1000, and each refusal goes through
-        /// ErrorCreatingThread so the lock flags are cleared. _calldriverlocked is set only after
-        /// those checks pass, and the driver thread clears it when it ends.
+        /// another call is running, or when NumPoints is above 1000. Each refusal but the busy one
+        /// goes through ErrorCreatingThread so the lock flags are cleared; the busy one leaves the
+        /// running call's flags alone. _calldriverlocked is set only after those checks pass, and
+        /// the driver thread clears it when it ends.
         /// </summary>
         private bool CallDriver(short DataType, string DriverName, int NumPoints, string P0, string P1, string P2, string P3, string P4, string P5, string P6, string P7, string P8, string P9, BlockingMode BlockingMode)
         {
@@ -3660,7 +3662,7 @@ namespace NetTalk
             this._threadAutoAbort = false;
             if (_connecting) { AppendPanelText(false, SetLastDriverStatus("[0500] STATUS: " + XLate("[[Connection is still being opened||La conexión se está aún abriendo]]"))); return ErrorCreatingThread(false); }
             if (_closingConnection) { AppendPanelText(false, SetLastDriverStatus("[0501] STATUS: " + XLate("[[Connection is being closed||La conexión se está cerrando]]"))); return ErrorCreatingThread(false); }
-            if (_calldriverlocked || _threadRunning) { AppendPanelText(false, SetLastDriverStatus("[0502] STATUS: " + XLate("[[Connection is busy||La conexión está siendo utilizada]]"))); return ErrorCreatingThread(false); }
+            if (_calldriverlocked || _threadRunning) { AppendPanelText(false, SetLastDriverStatus("[0502] STATUS: " + XLate("[[Connection is busy||La conexión está siendo utilizada]]"))); return false; }
             if (NumPoints > 1000) { AppendPanelText(false, SetLastDriverStatus("[0503] STATUS: " + XLate("[[Max. allowed NumPoints is||La máxima cantidad de puntos permitida es]]") + " 1000")); return ErrorCreatingThread(false); }
 
             this._calldriverlocked = true;
@@ -4020,13 +4022,12 @@ namespace NetTalk
                         // the first request.
                         if (_rxsize > (ushort)0)
                         {
-                            if (this._commT3Delay > 0)
+                            if ((this._linkType == 1 ? this._tcpIpT3Delay : this._commT3Delay) > 0)
                             {
                                 // > T3
                                 if (_threadAbort) { return; }
-                                // This between-frame gap always uses the serial T3, even on a TCP
-                                // link.
-                                Thread.Sleep(this._commT3Delay);
+                                // This between-frame gap uses the T3 of the link in use.
+                                Thread.Sleep(this._linkType == 1 ? this._tcpIpT3Delay : this._commT3Delay);
                             }
                         }
 
@@ -4086,11 +4087,10 @@ namespace NetTalk
                                     if (_threadAbort) { return; }
                                     if (this.Comm.IsOpen)
                                     {
-                                        // Monitor.Exit is not in a finally block. If Write throws,
-                                        // the port stays locked by this thread.
-                                        System.Threading.Monitor.Enter(this.Comm);
-                                        Comm.Write(_txbuffer, 0, _txsize);
-                                        System.Threading.Monitor.Exit(this.Comm);
+                                        lock (this.Comm)
+                                        {
+                                            Comm.Write(_txbuffer, 0, _txsize);
+                                        }
                                     }
                                 }
                                 catch (System.Exception exc)
@@ -4139,9 +4139,10 @@ namespace NetTalk
                                     if (_threadAbort) { return; }
                                     if (this._socket != null && this._socket.Connected)
                                     {
-                                        System.Threading.Monitor.Enter(this._socket);
-                                        this._socket.Send(_txbuffer, 0, _txsize, SocketFlags.None);
-                                        System.Threading.Monitor.Exit(this._socket);
+                                        lock (this._socket)
+                                        {
+                                            this._socket.Send(_txbuffer, 0, _txsize, SocketFlags.None);
+                                        }
                                     }
                                 }
                                 catch (System.Exception exc)
@@ -4262,10 +4263,9 @@ namespace NetTalk
                                                 if (_threadAbort) { return; }
                                                 if (Comm.IsOpen)
                                                 {
-                                                    // Comm.Read may return fewer than _rxcount bytes,
-                                                    // but its return value is not used, so _rxcount
-                                                    // keeps the BytesToRead figure.
-                                                    Comm.Read(_rxbuffer, _rxsize, _rxcount);
+                                                    // Comm.Read may return fewer than _rxcount bytes:
+                                                    // only those are passed on to the driver.
+                                                    _rxcount = (ushort)Comm.Read(_rxbuffer, _rxsize, _rxcount);
                                                 }
                                             }
                                             catch (System.Exception exc)

@@ -191,16 +191,15 @@ namespace NetTalk {
 							// Example: "C:\drv\NTMODBUS.64.tlk" becomes
 							// "C:\drv\NTMODBUS.<guid>.64.tlk".
 							this.strTemporaryDll = dir + (!string.IsNullOrEmpty(dir) ? @"\" : string.Empty) + Path.GetFileNameWithoutExtension(libname) + "." + Guid.NewGuid().ToString() + Path.GetExtension(libname);
-							// A failed copy is swallowed here. The LoadLibrary below then fails on
-							// the missing file and returns the temporary-driver error; it does not
-							// fall back to the original library.
-							try {
-								File.Copy(libname, this.strTemporaryDll);
-							} catch { }
+							// A failed copy throws to the catch below, which falls back to the
+							// original library.
+							File.Copy(libname, this.strTemporaryDll);
 							//provo a caricarlo
 							this.hModule = LoadLibrary(this.strTemporaryDll);
 							if (this.hModule == IntPtr.Zero) {
-								return XLate("[[Error loading temporary driver||Error cargando driver temporario]]") + ": " + this.strTemporaryDll;
+								string error = XLate("[[Error loading temporary driver||Error cargando driver temporario]]") + ": " + this.strTemporaryDll;
+								this.DeleteTemporaryDriver();
+								return error;
 							}
 						} catch {
 							//In caso di errore attacca il driver originale non temporaneizzato

@@ -110,6 +110,23 @@ namespace NetTalkLibrary.Tests
                 PumpUntil(() => finished.Count == 3);
                 Assert.False(finished[2]);
                 Assert.EndsWith("> Modbus exception 2: illegal data address", n.Status);
+
+                // A driver whose temporary copy cannot be made (its name leaves no room for the
+                // copy's GUID) is loaded from its own file.
+                string dir = Path.Combine(Path.GetTempPath(), "nettalk-" + Guid.NewGuid());
+                string longname = Path.Combine(dir, new string('M', 230) + "." + n.GetRunningBitMode() + ".tlk");
+                Directory.CreateDirectory(dir);
+                File.Copy(drv, longname);
+                try
+                {
+                    Assert.True(n.AsyncReadAnalog(longname, 1, "1", "20", "", "", "", "", "", "", "", ""));
+                    PumpUntil(() => finished.Count == 4);
+                    Assert.True(finished[3]);
+                }
+                finally
+                {
+                    Directory.Delete(dir, true);
+                }
             }
         }
 
@@ -174,6 +191,7 @@ namespace NetTalkLibrary.Tests
                     Assert.True(n.SyncReadAnalog(Driver(n), 2, "1", "30", "", "", "", "", "", "", "", ""));
                     n.WriteToPanel("[[Hello||Hola]] host");
                     Assert.True(n.SavePanel(saved, false));
+                    Assert.False(n.SavePanel(Path.Combine(saved + ".missing", "panel.txt"), false));
                 }
 
                 string panel = File.ReadAllText(saved);
@@ -241,6 +259,10 @@ namespace NetTalkLibrary.Tests
                 Assert.True(n.TcpIpConnect(Host, device.Port, TcpIpProtocolType.Tcp, 5000, 0));
                 Assert.True(n.AsyncReadAnalog(Driver(n), 1, "1", "", "", "", "", "", "", "", "", ""));
                 PumpUntil(() => n.PanelText.Contains("TX: "));
+                // A second call while the first runs is refused as busy, and the first keeps running.
+                Assert.False(n.AsyncReadAnalog(Driver(n), 1, "1", "", "", "", "", "", "", "", "", ""));
+                Assert.EndsWith("> [0502] STATUS: Connection is busy", n.Status);
+                Assert.True(n.IsCommunicating);
                 // The request is out and the device is silent: the abort ends the wait for the reply.
                 Assert.True(n.AbortCommunication());
                 Assert.EndsWith("> Communication was aborted", n.Status);

@@ -722,9 +722,8 @@ namespace DriverTest
 		}
 
 		/// <summary>
-		/// Tries the ".Commands", ".English", ".Comandos" and ".Castellano" suffixes in that order.
-		/// File.Exists resolves these relative names against the current working directory, and an
-		/// empty string means none was found.
+		/// Tries the ".Commands", ".English", ".Comandos" and ".Castellano" suffixes in that order in
+		/// the startup folder, where btnOpenPDF_Click opens it; an empty string means none was found.
 		/// </summary>
 		private string GetPdfName()
 		{
@@ -734,28 +733,28 @@ namespace DriverTest
 
 				string filename = name + ".Commands.pdf";
 
-				if(File.Exists(filename))
+				if(File.Exists(Path.Combine(Application.StartupPath, filename)))
 				{
 					return filename;
 				}
 
 				filename = name + ".English.pdf";
 
-				if(File.Exists(filename))
+				if(File.Exists(Path.Combine(Application.StartupPath, filename)))
 				{
 					return filename;
 				}
 
 				filename = name + ".Comandos.pdf";
 
-				if(File.Exists(filename))
+				if(File.Exists(Path.Combine(Application.StartupPath, filename)))
 				{
 					return filename;
 				}
 
 				filename = name + ".Castellano.pdf";
 
-				if(File.Exists(filename))
+				if(File.Exists(Path.Combine(Application.StartupPath, filename)))
 				{
 					return filename;
 				}

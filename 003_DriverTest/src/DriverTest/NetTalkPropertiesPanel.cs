@@ -472,9 +472,9 @@ namespace DriverTest
       // choose Checked and Visible.
       server.TcpIpMode = false;
 
-      // All controls, radio buttons included, are removed and made again. Values typed into the
-      // other mode's fields stay only in the server settings.
-      Controls.Clear();
+      // All controls, radio buttons included, are disposed (which removes them) and made again.
+      // Values typed into the other mode's fields stay only in the server settings.
+      while (Controls.Count > 0) { Controls[0].Dispose(); }
       CreateNetTalkServerPropertiesPanel();
       CreateNetTalkServerSerialPropertiesPanel();
 
@@ -491,7 +491,7 @@ namespace DriverTest
       Visible = false;
       server.TcpIpMode = true;
 
-      Controls.Clear();
+      while (Controls.Count > 0) { Controls[0].Dispose(); }
       CreateNetTalkServerPropertiesPanel();
       CreateNetTalkServerTcpIpPropertiesPanel();
 
