@@ -15,7 +15,7 @@ namespace AxHMITalkLib
         /// another property, routes calls to a different member without any compile-time error. The
         /// ids in this part run as an unbroken sequence from 136 to 168.
         /// </summary>
-        [DispId((int)136)]
+        [DispId(136)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointHRAlarmNotifiedCounts                   
         {
@@ -39,7 +39,7 @@ namespace AxHMITalkLib
         /// at that point the setter would throw. The value must therefore be set at run time, after
         /// the control exists.
         /// </summary>
-        [DispId((int)137)]
+        [DispId(137)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointHRAlarmNotifiedDates                    
         {
@@ -56,7 +56,7 @@ namespace AxHMITalkLib
         /// Dispatch id 138 ends the HR group shown here. The id order is part of the binding to the
         /// control, not only a matter of layout.
         /// </summary>
-        [DispId((int)138)]
+        [DispId(138)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointHRAlarmThresholds                       
         {
@@ -72,7 +72,7 @@ namespace AxHMITalkLib
         /// ElapsedTimes, Dates, Enableds, BlinkEnableds, Hysteresis, Messages, Notifieds,
         /// NotifiedCounts, NotifiedDates and Thresholds. Each group's ids are contiguous.
         /// </summary>
-        [DispId((int)139)]
+        [DispId(139)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLAlarmTimeTolerances                    
         {
@@ -87,7 +87,7 @@ namespace AxHMITalkLib
         /// <summary>
         /// Dispatch id 140 belongs to the L group's counts.
         /// </summary>
-        [DispId((int)140)]
+        [DispId(140)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLAlarmCounts                            
         {
@@ -97,7 +97,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLAlarmCounts", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLAlarmCounts = value; }
         }
 
-        [DispId((int)141)]
+        [DispId(141)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLAlarmElapsedTimes                      
         {
@@ -105,7 +105,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLAlarmElapsedTimes", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLAlarmElapsedTimes = value; }
         }
 
-        [DispId((int)142)]
+        [DispId(142)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLAlarmDates                             
         {
@@ -117,7 +117,7 @@ namespace AxHMITalkLib
         /// The enabled flags are exposed as a string, not as bool values. Callers must follow the
         /// control's own text convention when they build this value.
         /// </summary>
-        [DispId((int)143)]
+        [DispId(143)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLAlarmEnableds                          
         {
@@ -129,7 +129,7 @@ namespace AxHMITalkLib
         /// The blink flags at 144 sit directly after the enabled flags at 143. The LL group (155,
         /// 156) and the LR group (167, 168) keep the same pairing.
         /// </summary>
-        [DispId((int)144)]
+        [DispId(144)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLAlarmBlinkEnableds                     
         {
@@ -141,7 +141,7 @@ namespace AxHMITalkLib
         /// The hysteresis text is passed through unparsed. An invalid value is reported by the
         /// control, if it is reported at all.
         /// </summary>
-        [DispId((int)145)]
+        [DispId(145)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLAlarmHysteresis                        
         {
@@ -154,7 +154,7 @@ namespace AxHMITalkLib
         /// the control, so embedding that separator inside a message is a matter for the control,
         /// not for this code.
         /// </summary>
-        [DispId((int)146)]
+        [DispId(146)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLAlarmMessages                          
         {
@@ -166,7 +166,7 @@ namespace AxHMITalkLib
         /// Dispatch id 147 covers the L notified state. The related counts and dates follow at 148
         /// and 149.
         /// </summary>
-        [DispId((int)147)]
+        [DispId(147)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLAlarmNotifieds                         
         {
@@ -174,7 +174,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLAlarmNotifieds", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLAlarmNotifieds = value; }
         }
 
-        [DispId((int)148)]
+        [DispId(148)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLAlarmNotifiedCounts                    
         {
@@ -182,7 +182,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLAlarmNotifiedCounts", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLAlarmNotifiedCounts = value; }
         }
 
-        [DispId((int)149)]
+        [DispId(149)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLAlarmNotifiedDates                     
         {
@@ -193,7 +193,7 @@ namespace AxHMITalkLib
         /// <summary>
         /// Dispatch id 150 ends the L group.
         /// </summary>
-        [DispId((int)150)]
+        [DispId(150)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLAlarmThresholds                        
         {
@@ -205,7 +205,7 @@ namespace AxHMITalkLib
         /// Dispatch id 151 starts the LL group, which mirrors the L group member for member with
         /// ids offset by 12. For example, L counts at 140 plus 12 gives LL counts at 152.
         /// </summary>
-        [DispId((int)151)]
+        [DispId(151)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLLAlarmTimeTolerances                   
         {
@@ -213,7 +213,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLLAlarmTimeTolerances", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLLAlarmTimeTolerances = value; }
         }
 
-        [DispId((int)152)]
+        [DispId(152)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLLAlarmCounts                           
         {
@@ -221,7 +221,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLLAlarmCounts", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLLAlarmCounts = value; }
         }
 
-        [DispId((int)153)]
+        [DispId(153)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLLAlarmElapsedTimes                     
         {
@@ -229,7 +229,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLLAlarmElapsedTimes", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLLAlarmElapsedTimes = value; }
         }
 
-        [DispId((int)154)]
+        [DispId(154)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLLAlarmDates                            
         {
@@ -237,7 +237,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLLAlarmDates", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLLAlarmDates = value; }
         }
 
-        [DispId((int)155)]
+        [DispId(155)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLLAlarmEnableds                         
         {
@@ -245,7 +245,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLLAlarmEnableds", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLLAlarmEnableds = value; }
         }
 
-        [DispId((int)156)]
+        [DispId(156)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLLAlarmBlinkEnableds                    
         {
@@ -257,7 +257,7 @@ namespace AxHMITalkLib
         /// The LL hysteresis property has the same string pass-through and the same
         /// inactive-control exception as the L version.
         /// </summary>
-        [DispId((int)157)]
+        [DispId(157)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLLAlarmHysteresis                       
         {
@@ -265,7 +265,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLLAlarmHysteresis", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLLAlarmHysteresis = value; }
         }
 
-        [DispId((int)158)]
+        [DispId(158)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLLAlarmMessages                         
         {
@@ -273,7 +273,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLLAlarmMessages", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLLAlarmMessages = value; }
         }
 
-        [DispId((int)159)]
+        [DispId(159)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLLAlarmNotifieds                        
         {
@@ -281,7 +281,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLLAlarmNotifieds", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLLAlarmNotifieds = value; }
         }
 
-        [DispId((int)160)]
+        [DispId(160)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLLAlarmNotifiedCounts                   
         {
@@ -289,7 +289,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLLAlarmNotifiedCounts", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLLAlarmNotifiedCounts = value; }
         }
 
-        [DispId((int)161)]
+        [DispId(161)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLLAlarmNotifiedDates                    
         {
@@ -300,7 +300,7 @@ namespace AxHMITalkLib
         /// <summary>
         /// Dispatch id 162 ends the LL group.
         /// </summary>
-        [DispId((int)162)]
+        [DispId(162)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLLAlarmThresholds                       
         {
@@ -313,7 +313,7 @@ namespace AxHMITalkLib
         /// at 154 plus 12 gives LR dates at 166. This part shows the LR members only as far as
         /// BlinkEnableds at 168.
         /// </summary>
-        [DispId((int)163)]
+        [DispId(163)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLRAlarmTimeTolerances                   
         {
@@ -321,7 +321,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLRAlarmTimeTolerances", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLRAlarmTimeTolerances = value; }
         }
 
-        [DispId((int)164)]
+        [DispId(164)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLRAlarmCounts                           
         {
@@ -329,7 +329,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLRAlarmCounts", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLRAlarmCounts = value; }
         }
 
-        [DispId((int)165)]
+        [DispId(165)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLRAlarmElapsedTimes                     
         {
@@ -337,7 +337,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLRAlarmElapsedTimes", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLRAlarmElapsedTimes = value; }
         }
 
-        [DispId((int)166)]
+        [DispId(166)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLRAlarmDates                            
         {
@@ -345,7 +345,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLRAlarmDates", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLRAlarmDates = value; }
         }
 
-        [DispId((int)167)]
+        [DispId(167)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLRAlarmEnableds                         
         {
@@ -353,7 +353,7 @@ namespace AxHMITalkLib
              set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("ArrayOfPointLRAlarmEnableds", AxHost.ActiveXInvokeKind.PropertySet); ocx.ArrayOfPointLRAlarmEnableds = value; }
         }
 
-        [DispId((int)168)]
+        [DispId(168)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string ArrayOfPointLRAlarmBlinkEnableds                    
         {
