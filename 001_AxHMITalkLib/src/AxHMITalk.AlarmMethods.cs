@@ -33,11 +33,9 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLRAlarmTimeTolerance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The control's result is already a double, so the cast only restates the type. A
-            // reading of zero from a live control is a real value and does not mean the control
+            // A reading of zero from a live control is a real value and does not mean the control
             // was unavailable.
-            double retVal = ((double)(this.ocx.get_PointLRAlarmTimeTolerance(point)));
-            return retVal;
+            return this.ocx.get_PointLRAlarmTimeTolerance(point);
         }
         
         /// <summary>
@@ -64,8 +62,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLRAlarmCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result is a short, so the largest count it can report is 32767.
-            short retVal = ((short)(this.ocx.get_PointLRAlarmCount(point)));
-            return retVal;
+            return this.ocx.get_PointLRAlarmCount(point);
         }
         
         /// <summary>
@@ -93,8 +90,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLRAlarmElapsedTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The value is returned in whatever unit the control uses. No conversion happens here.
-            double retVal = ((double)(this.ocx.get_PointLRAlarmElapsedTime(point)));
-            return retVal;
+            return this.ocx.get_PointLRAlarmElapsedTime(point);
         }
         
         /// <summary>
@@ -121,8 +117,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLRAlarmDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The raw double is returned exactly as the control supplies it.
-            double retVal = ((double)(this.ocx.get_PointLRAlarmDate(point)));
-            return retVal;
+            return this.ocx.get_PointLRAlarmDate(point);
         }
         
         /// <summary>
@@ -146,10 +141,8 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLRAlarmEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The bool cast restates the interface type. The interop layer maps the control's
-            // boolean to this value.
-            bool retVal = ((bool)(this.ocx.get_PointLRAlarmEnabled(point)));
-            return retVal;
+            // The interop layer maps the control's boolean to this value.
+            return this.ocx.get_PointLRAlarmEnabled(point);
         }
         
         /// <summary>
@@ -175,8 +168,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLRAlarmBlinkEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The value is returned without combining it with the enabled state.
-            bool retVal = ((bool)(this.ocx.get_PointLRAlarmBlinkEnabled(point)));
-            return retVal;
+            return this.ocx.get_PointLRAlarmBlinkEnabled(point);
         }
         
         /// <summary>
@@ -202,8 +194,7 @@ namespace AxHMITalkLib {
             }
             // The hysteresis value is returned as raw data. The wrapper does not relate it to the
             // threshold.
-            double retVal = ((double)(this.ocx.get_PointLRAlarmHysteresis(point)));
-            return retVal;
+            return this.ocx.get_PointLRAlarmHysteresis(point);
         }
         
         /// <summary>
@@ -227,10 +218,8 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLRAlarmMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // A string cast of a null reference yields null without throwing, so a null message
-            // from the control reaches the caller as null.
-            string retVal = ((string)(this.ocx.get_PointLRAlarmMessage(point)));
-            return retVal;
+            // A null message from the control reaches the caller as null.
+            return this.ocx.get_PointLRAlarmMessage(point);
         }
         
         /// <summary>
@@ -255,8 +244,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLRAlarmNotified", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The flag is returned exactly as the control reports it.
-            bool retVal = ((bool)(this.ocx.get_PointLRAlarmNotified(point)));
-            return retVal;
+            return this.ocx.get_PointLRAlarmNotified(point);
         }
         
         /// <summary>
@@ -281,8 +269,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLRAlarmNotifiedCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This is a short result, capped at 32767.
-            short retVal = ((short)(this.ocx.get_PointLRAlarmNotifiedCount(point)));
-            return retVal;
+            return this.ocx.get_PointLRAlarmNotifiedCount(point);
         }
         
         /// <summary>
@@ -307,8 +294,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLRAlarmNotifiedDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The raw double is returned without any DateTime conversion.
-            double retVal = ((double)(this.ocx.get_PointLRAlarmNotifiedDate(point)));
-            return retVal;
+            return this.ocx.get_PointLRAlarmNotifiedDate(point);
         }
         
         /// <summary>
@@ -332,8 +318,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLRAlarmThreshold", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The threshold is returned as a raw double.
-            double retVal = ((double)(this.ocx.get_PointLRAlarmThreshold(point)));
-            return retVal;
+            return this.ocx.get_PointLRAlarmThreshold(point);
         }
         
         /// <summary>
@@ -358,8 +343,7 @@ namespace AxHMITalkLib {
             }
             // The high hard limit is returned as raw data. This wrapper never compares it with the
             // low hard limit.
-            double retVal = ((double)(this.ocx.get_PointHighHardLimit(point)));
-            return retVal;
+            return this.ocx.get_PointHighHardLimit(point);
         }
         
         /// <summary>
@@ -383,8 +367,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLowHardLimit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The value is returned as raw data.
-            double retVal = ((double)(this.ocx.get_PointLowHardLimit(point)));
-            return retVal;
+            return this.ocx.get_PointLowHardLimit(point);
         }
         
         /// <summary>
@@ -409,8 +392,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointPreviousRateOfChange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The value comes straight from the control and is not computed here.
-            double retVal = ((double)(this.ocx.get_PointPreviousRateOfChange(point)));
-            return retVal;
+            return this.ocx.get_PointPreviousRateOfChange(point);
         }
         
         /// <summary>
@@ -434,8 +416,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLAlarmMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // A null message from the control is returned as null.
-            string retVal = ((string)(this.ocx.get_PointLAlarmMessage(point)));
-            return retVal;
+            return this.ocx.get_PointLAlarmMessage(point);
         }
         
         /// <summary>
@@ -459,8 +440,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLAlarmNotified", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The flag is returned unchanged.
-            bool retVal = ((bool)(this.ocx.get_PointLAlarmNotified(point)));
-            return retVal;
+            return this.ocx.get_PointLAlarmNotified(point);
         }
         
         /// <summary>
@@ -484,8 +464,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLAlarmNotifiedCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This is a short result, capped at 32767.
-            short retVal = ((short)(this.ocx.get_PointLAlarmNotifiedCount(point)));
-            return retVal;
+            return this.ocx.get_PointLAlarmNotifiedCount(point);
         }
         
         /// <summary>
@@ -509,8 +488,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLAlarmNotifiedDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The raw double is returned.
-            double retVal = ((double)(this.ocx.get_PointLAlarmNotifiedDate(point)));
-            return retVal;
+            return this.ocx.get_PointLAlarmNotifiedDate(point);
         }
         
         /// <summary>
@@ -534,8 +512,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLAlarmThreshold", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The raw threshold is returned.
-            double retVal = ((double)(this.ocx.get_PointLAlarmThreshold(point)));
-            return retVal;
+            return this.ocx.get_PointLAlarmThreshold(point);
         }
         
         /// <summary>
@@ -559,8 +536,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLLAlarmTimeTolerance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The tolerance is returned in the control's own unit.
-            double retVal = ((double)(this.ocx.get_PointLLAlarmTimeTolerance(point)));
-            return retVal;
+            return this.ocx.get_PointLLAlarmTimeTolerance(point);
         }
         
         /// <summary>
@@ -584,8 +560,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLLAlarmCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This is a short result.
-            short retVal = ((short)(this.ocx.get_PointLLAlarmCount(point)));
-            return retVal;
+            return this.ocx.get_PointLLAlarmCount(point);
         }
         
         /// <summary>
@@ -609,8 +584,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLLAlarmElapsedTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The raw value is returned.
-            double retVal = ((double)(this.ocx.get_PointLLAlarmElapsedTime(point)));
-            return retVal;
+            return this.ocx.get_PointLLAlarmElapsedTime(point);
         }
         
         /// <summary>
@@ -634,8 +608,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLLAlarmDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The raw double is returned.
-            double retVal = ((double)(this.ocx.get_PointLLAlarmDate(point)));
-            return retVal;
+            return this.ocx.get_PointLLAlarmDate(point);
         }
         
         /// <summary>
@@ -659,8 +632,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLLAlarmEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The flag is returned unchanged.
-            bool retVal = ((bool)(this.ocx.get_PointLLAlarmEnabled(point)));
-            return retVal;
+            return this.ocx.get_PointLLAlarmEnabled(point);
         }
         
         /// <summary>
@@ -684,8 +656,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLLAlarmBlinkEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The flag is returned unchanged.
-            bool retVal = ((bool)(this.ocx.get_PointLLAlarmBlinkEnabled(point)));
-            return retVal;
+            return this.ocx.get_PointLLAlarmBlinkEnabled(point);
         }
         
         /// <summary>
@@ -709,8 +680,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLLAlarmHysteresis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The raw value is returned.
-            double retVal = ((double)(this.ocx.get_PointLLAlarmHysteresis(point)));
-            return retVal;
+            return this.ocx.get_PointLLAlarmHysteresis(point);
         }
         
         /// <summary>
@@ -734,8 +704,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLLAlarmMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // A null message from the control is returned as null.
-            string retVal = ((string)(this.ocx.get_PointLLAlarmMessage(point)));
-            return retVal;
+            return this.ocx.get_PointLLAlarmMessage(point);
         }
         
         /// <summary>
@@ -759,8 +728,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLLAlarmNotified", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The flag is returned unchanged.
-            bool retVal = ((bool)(this.ocx.get_PointLLAlarmNotified(point)));
-            return retVal;
+            return this.ocx.get_PointLLAlarmNotified(point);
         }
         
         /// <summary>
@@ -784,8 +752,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLLAlarmNotifiedCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This is a short result.
-            short retVal = ((short)(this.ocx.get_PointLLAlarmNotifiedCount(point)));
-            return retVal;
+            return this.ocx.get_PointLLAlarmNotifiedCount(point);
         }
         
         /// <summary>
@@ -809,8 +776,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLLAlarmNotifiedDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The raw double is returned.
-            double retVal = ((double)(this.ocx.get_PointLLAlarmNotifiedDate(point)));
-            return retVal;
+            return this.ocx.get_PointLLAlarmNotifiedDate(point);
         }
         
         /// <summary>
@@ -834,8 +800,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHRAlarmDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The raw double is returned.
-            double retVal = ((double)(this.ocx.get_PointHRAlarmDate(point)));
-            return retVal;
+            return this.ocx.get_PointHRAlarmDate(point);
         }
         
         /// <summary>
@@ -859,8 +824,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHRAlarmEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The flag is returned unchanged.
-            bool retVal = ((bool)(this.ocx.get_PointHRAlarmEnabled(point)));
-            return retVal;
+            return this.ocx.get_PointHRAlarmEnabled(point);
         }
         
         /// <summary>
@@ -884,8 +848,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHRAlarmBlinkEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The flag is returned unchanged.
-            bool retVal = ((bool)(this.ocx.get_PointHRAlarmBlinkEnabled(point)));
-            return retVal;
+            return this.ocx.get_PointHRAlarmBlinkEnabled(point);
         }
         
         /// <summary>
@@ -909,8 +872,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHRAlarmHysteresis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The raw value is returned.
-            double retVal = ((double)(this.ocx.get_PointHRAlarmHysteresis(point)));
-            return retVal;
+            return this.ocx.get_PointHRAlarmHysteresis(point);
         }
         
         /// <summary>
@@ -934,8 +896,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHRAlarmMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // A null message from the control is returned as null.
-            string retVal = ((string)(this.ocx.get_PointHRAlarmMessage(point)));
-            return retVal;
+            return this.ocx.get_PointHRAlarmMessage(point);
         }
         
         /// <summary>
@@ -959,8 +920,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHRAlarmNotified", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The flag is returned unchanged.
-            bool retVal = ((bool)(this.ocx.get_PointHRAlarmNotified(point)));
-            return retVal;
+            return this.ocx.get_PointHRAlarmNotified(point);
         }
         
         /// <summary>
@@ -984,8 +944,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHRAlarmNotifiedCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This is a short result.
-            short retVal = ((short)(this.ocx.get_PointHRAlarmNotifiedCount(point)));
-            return retVal;
+            return this.ocx.get_PointHRAlarmNotifiedCount(point);
         }
         
         /// <summary>
@@ -1009,8 +968,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHRAlarmNotifiedDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The raw double is returned.
-            double retVal = ((double)(this.ocx.get_PointHRAlarmNotifiedDate(point)));
-            return retVal;
+            return this.ocx.get_PointHRAlarmNotifiedDate(point);
         }
         
         /// <summary>
@@ -1034,8 +992,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHRAlarmThreshold", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The raw threshold is returned.
-            double retVal = ((double)(this.ocx.get_PointHRAlarmThreshold(point)));
-            return retVal;
+            return this.ocx.get_PointHRAlarmThreshold(point);
         }
         
         /// <summary>

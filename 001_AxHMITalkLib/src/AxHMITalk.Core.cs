@@ -50,8 +50,7 @@ namespace AxHMITalkLib
             }
             // The value comes back unchanged. Any out-of-range point or conversion failure comes
             // from the control, not from this class.
-            double returnValue = this.ocx.get_PointLAlarmTimeTolerance(point);
-            return returnValue;
+            return this.ocx.get_PointLAlarmTimeTolerance(point);
         }
 
         /// <summary>
@@ -77,8 +76,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLAlarmCount", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.get_PointLAlarmCount(point);
-            return returnValue;
+            return this.ocx.get_PointLAlarmCount(point);
         }
 
         /// <summary>
@@ -103,8 +101,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLAlarmElapsedTime", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointLAlarmElapsedTime(point);
-            return returnValue;
+            return this.ocx.get_PointLAlarmElapsedTime(point);
         }
 
         public virtual void set_PointLAlarmElapsedTime(short point, double param0)
@@ -126,8 +123,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLAlarmDate", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointLAlarmDate(point);
-            return returnValue;
+            return this.ocx.get_PointLAlarmDate(point);
         }
 
         /// <summary>
@@ -153,8 +149,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLAlarmEnabled", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.get_PointLAlarmEnabled(point);
-            return returnValue;
+            return this.ocx.get_PointLAlarmEnabled(point);
         }
 
         public virtual void set_PointLAlarmEnabled(short point, bool param0)
@@ -175,8 +170,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLAlarmBlinkEnabled", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.get_PointLAlarmBlinkEnabled(point);
-            return returnValue;
+            return this.ocx.get_PointLAlarmBlinkEnabled(point);
         }
 
         public virtual void set_PointLAlarmBlinkEnabled(short point, bool param0)
@@ -197,8 +191,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLAlarmHysteresis", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointLAlarmHysteresis(point);
-            return returnValue;
+            return this.ocx.get_PointLAlarmHysteresis(point);
         }
 
         /// <summary>
@@ -224,8 +217,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHAlarmThreshold", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHAlarmThreshold(point);
-            return returnValue;
+            return this.ocx.get_PointHAlarmThreshold(point);
         }
 
         /// <summary>
@@ -251,8 +243,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHHAlarmTimeTolerance", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHHAlarmTimeTolerance(point);
-            return returnValue;
+            return this.ocx.get_PointHHAlarmTimeTolerance(point);
         }
 
         public virtual void set_PointHHAlarmTimeTolerance(short point, double param0)
@@ -273,8 +264,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHHAlarmCount", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.get_PointHHAlarmCount(point);
-            return returnValue;
+            return this.ocx.get_PointHHAlarmCount(point);
         }
 
         public virtual void set_PointHHAlarmCount(short point, short param0)
@@ -292,8 +282,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHHAlarmElapsedTime", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHHAlarmElapsedTime(point);
-            return returnValue;
+            return this.ocx.get_PointHHAlarmElapsedTime(point);
         }
 
         public virtual void set_PointHHAlarmElapsedTime(short point, double param0)
@@ -314,8 +303,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHHAlarmDate", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHHAlarmDate(point);
-            return returnValue;
+            return this.ocx.get_PointHHAlarmDate(point);
         }
 
         public virtual void set_PointHHAlarmDate(short point, double param0)
@@ -333,8 +321,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHHAlarmEnabled", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.get_PointHHAlarmEnabled(point);
-            return returnValue;
+            return this.ocx.get_PointHHAlarmEnabled(point);
         }
 
         public virtual void set_PointHHAlarmEnabled(short point, bool param0)
@@ -352,8 +339,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHHAlarmBlinkEnabled", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.get_PointHHAlarmBlinkEnabled(point);
-            return returnValue;
+            return this.ocx.get_PointHHAlarmBlinkEnabled(point);
         }
 
         public virtual void set_PointHHAlarmBlinkEnabled(short point, bool param0)
@@ -371,8 +357,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHHAlarmHysteresis", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHHAlarmHysteresis(point);
-            return returnValue;
+            return this.ocx.get_PointHHAlarmHysteresis(point);
         }
 
         public virtual void set_PointHHAlarmHysteresis(short point, double param0)
@@ -394,8 +379,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHHAlarmMessage", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.get_PointHHAlarmMessage(point);
-            return returnValue;
+            return this.ocx.get_PointHHAlarmMessage(point);
         }
 
         /// <summary>
@@ -420,8 +404,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHHAlarmNotified", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.get_PointHHAlarmNotified(point);
-            return returnValue;
+            return this.ocx.get_PointHHAlarmNotified(point);
         }
 
         public virtual void set_PointHHAlarmNotified(short point, bool param0)
@@ -442,8 +425,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHHAlarmNotifiedCount", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.get_PointHHAlarmNotifiedCount(point);
-            return returnValue;
+            return this.ocx.get_PointHHAlarmNotifiedCount(point);
         }
 
         public virtual void set_PointHHAlarmNotifiedCount(short point, short param0)
@@ -461,8 +443,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHHAlarmNotifiedDate", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHHAlarmNotifiedDate(point);
-            return returnValue;
+            return this.ocx.get_PointHHAlarmNotifiedDate(point);
         }
 
         public virtual void set_PointHHAlarmNotifiedDate(short point, double param0)
@@ -483,8 +464,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHHAlarmThreshold", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHHAlarmThreshold(point);
-            return returnValue;
+            return this.ocx.get_PointHHAlarmThreshold(point);
         }
 
         public virtual void set_PointHHAlarmThreshold(short point, double param0)
@@ -506,8 +486,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHRAlarmTimeTolerance", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHRAlarmTimeTolerance(point);
-            return returnValue;
+            return this.ocx.get_PointHRAlarmTimeTolerance(point);
         }
 
         public virtual void set_PointHRAlarmTimeTolerance(short point, double param0)
@@ -525,8 +504,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHRAlarmCount", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.get_PointHRAlarmCount(point);
-            return returnValue;
+            return this.ocx.get_PointHRAlarmCount(point);
         }
 
         public virtual void set_PointHRAlarmCount(short point, short param0)
@@ -547,8 +525,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHRAlarmElapsedTime", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHRAlarmElapsedTime(point);
-            return returnValue;
+            return this.ocx.get_PointHRAlarmElapsedTime(point);
         }
 
         /// <summary>
@@ -573,8 +550,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointRateOfChange", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointRateOfChange(point);
-            return returnValue;
+            return this.ocx.get_PointRateOfChange(point);
         }
 
         public virtual void set_PointRateOfChange(short point, double param0)
@@ -596,8 +572,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointPreviousValue", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointPreviousValue(point);
-            return returnValue;
+            return this.ocx.get_PointPreviousValue(point);
         }
 
         public virtual void set_PointPreviousValue(short point, double param0)
@@ -615,8 +590,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointPreviousValueDate", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointPreviousValueDate(point);
-            return returnValue;
+            return this.ocx.get_PointPreviousValueDate(point);
         }
 
         public virtual void set_PointPreviousValueDate(short point, double param0)
@@ -638,8 +612,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointValue", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointValue(point);
-            return returnValue;
+            return this.ocx.get_PointValue(point);
         }
 
         /// <summary>
@@ -664,8 +637,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointValueDate", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointValueDate(point);
-            return returnValue;
+            return this.ocx.get_PointValueDate(point);
         }
 
         public virtual void set_PointValueDate(short point, double param0)
@@ -686,8 +658,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHAlarmTimeTolerance", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHAlarmTimeTolerance(point);
-            return returnValue;
+            return this.ocx.get_PointHAlarmTimeTolerance(point);
         }
 
         public virtual void set_PointHAlarmTimeTolerance(short point, double param0)
@@ -705,8 +676,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHAlarmCount", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.get_PointHAlarmCount(point);
-            return returnValue;
+            return this.ocx.get_PointHAlarmCount(point);
         }
 
         public virtual void set_PointHAlarmCount(short point, short param0)
@@ -724,8 +694,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHAlarmElapsedTime", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHAlarmElapsedTime(point);
-            return returnValue;
+            return this.ocx.get_PointHAlarmElapsedTime(point);
         }
 
         public virtual void set_PointHAlarmElapsedTime(short point, double param0)
@@ -743,8 +712,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHAlarmDate", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHAlarmDate(point);
-            return returnValue;
+            return this.ocx.get_PointHAlarmDate(point);
         }
 
         public virtual void set_PointHAlarmDate(short point, double param0)
@@ -762,8 +730,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHAlarmEnabled", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.get_PointHAlarmEnabled(point);
-            return returnValue;
+            return this.ocx.get_PointHAlarmEnabled(point);
         }
 
         public virtual void set_PointHAlarmEnabled(short point, bool param0)
@@ -781,8 +748,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHAlarmBlinkEnabled", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.get_PointHAlarmBlinkEnabled(point);
-            return returnValue;
+            return this.ocx.get_PointHAlarmBlinkEnabled(point);
         }
 
         public virtual void set_PointHAlarmBlinkEnabled(short point, bool param0)
@@ -803,8 +769,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHAlarmHysteresis", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHAlarmHysteresis(point);
-            return returnValue;
+            return this.ocx.get_PointHAlarmHysteresis(point);
         }
 
         public virtual void set_PointHAlarmHysteresis(short point, double param0)
@@ -825,8 +790,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHAlarmMessage", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.get_PointHAlarmMessage(point);
-            return returnValue;
+            return this.ocx.get_PointHAlarmMessage(point);
         }
 
         public virtual void set_PointHAlarmMessage(short point, string param0)
@@ -844,8 +808,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHAlarmNotified", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.get_PointHAlarmNotified(point);
-            return returnValue;
+            return this.ocx.get_PointHAlarmNotified(point);
         }
 
         public virtual void set_PointHAlarmNotified(short point, bool param0)
@@ -866,8 +829,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHAlarmNotifiedCount", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.get_PointHAlarmNotifiedCount(point);
-            return returnValue;
+            return this.ocx.get_PointHAlarmNotifiedCount(point);
         }
 
         public virtual void set_PointHAlarmNotifiedCount(short point, short param0)
@@ -888,8 +850,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHAlarmNotifiedDate", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.get_PointHAlarmNotifiedDate(point);
-            return returnValue;
+            return this.ocx.get_PointHAlarmNotifiedDate(point);
         }
 
         /// <summary>
@@ -902,8 +863,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("ShowTcpIpPropertyPage", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ShowTcpIpPropertyPage();
-            return returnValue;
+            return this.ocx.ShowTcpIpPropertyPage();
         }
 
         /// <summary>
@@ -918,8 +878,7 @@ namespace AxHMITalkLib
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("TransmitBuffer", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // A null buffer is forwarded as is. How it is handled is up to the control.
-            bool returnValue = this.ocx.TransmitBuffer(buffer, length);
-            return returnValue;
+            return this.ocx.TransmitBuffer(buffer, length);
         }
 
         /// <summary>
@@ -946,8 +905,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("TriggerAndWait", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.TriggerAndWait();
-            return returnValue;
+            return this.ocx.TriggerAndWait();
         }
 
         /// <summary>
@@ -960,8 +918,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("GetDriverValue", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = this.ocx.GetDriverValue(point);
-            return returnValue;
+            return this.ocx.GetDriverValue(point);
         }
 
         /// <summary>
@@ -974,8 +931,7 @@ namespace AxHMITalkLib
             {
                 throw new Windows.Forms.AxHost.InvalidActiveXStateException("get_CommOwner", Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.get_CommOwner(commPort);
-            return returnValue;
+            return this.ocx.get_CommOwner(commPort);
         }
     }
 }

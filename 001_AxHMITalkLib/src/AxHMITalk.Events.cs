@@ -833,11 +833,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointCachePeriod", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             else {
-                // The explicit cast to double is a no-op when the interface already returns
-                // double. It stays harmless if the interop signature is regenerated with a
-                // different numeric return type.
-                double p_returnValue = ((double)(this.ocx.get_PointCachePeriod(point)));
-                return p_returnValue;
+                return this.ocx.get_PointCachePeriod(point);
             }
         }
         
@@ -865,8 +861,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointCacheSamples", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             else {
-                short p_returnValue = this.ocx.get_PointCacheSamples(point);
-                return p_returnValue;
+                return this.ocx.get_PointCacheSamples(point);
             }
         }
         
@@ -894,8 +889,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointCacheSource", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             else {
-                short p_returnValue = this.ocx.get_PointCacheSource(point);
-                return p_returnValue;
+                return this.ocx.get_PointCacheSource(point);
             }
         }
         
@@ -924,10 +918,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointCacheSampleValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             else {
-                // Same defensive double cast as the other getters, so callers always receive a
-                // double.
-                double p_returnValue = ((double)(this.ocx.get_PointCacheSampleValue(point, sample)));
-                return p_returnValue;
+                return this.ocx.get_PointCacheSampleValue(point, sample);
             }
         }
         
@@ -955,8 +946,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointPIDDeadBand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             else {
-                double p_returnValue = ((double)(this.ocx.get_PointPIDDeadBand(point)));
-                return p_returnValue;
+                return this.ocx.get_PointPIDDeadBand(point);
             }
         }
         
@@ -984,8 +974,7 @@ namespace AxHMITalkLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointPIDMaxControlSignal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             else {
-                double p_returnValue = ((double)(this.ocx.get_PointPIDMaxControlSignal(point)));
-                return p_returnValue;
+                return this.ocx.get_PointPIDMaxControlSignal(point);
             }
         }
     }

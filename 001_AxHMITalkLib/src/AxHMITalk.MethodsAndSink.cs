@@ -25,8 +25,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CommUseCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue =  this.ocx.get_CommUseCount(commPort);
-            return returnValue;
+            return this.ocx.get_CommUseCount(commPort);
         }
 
         /// <summary>
@@ -44,8 +43,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CommTotalCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue =  this.ocx.get_CommTotalCount(commPort);
-            return returnValue;
+            return this.ocx.get_CommTotalCount(commPort);
         }
 
         /// <summary>
@@ -66,10 +64,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointDeadBand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The control's return value is cast to double. A different runtime type would raise
-            // InvalidCastException here rather than in the caller.
-            double returnValue =  ((double)(this.ocx.get_PointDeadBand(point)));
-            return returnValue;
+            return this.ocx.get_PointDeadBand(point);
         }
 
         /// <summary>
@@ -87,8 +82,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointDeltaTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.get_PointDeltaTime(point)));
-            return returnValue;
+            return this.ocx.get_PointDeltaTime(point);
         }
 
         public virtual void set_PointDeltaTime(short point, double param0) {
@@ -102,8 +96,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointDeltaValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.get_PointDeltaValue(point)));
-            return returnValue;
+            return this.ocx.get_PointDeltaValue(point);
         }
 
         public virtual void set_PointDeltaValue(short point, double param0) {
@@ -117,8 +110,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointScanTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.get_PointScanTime(point)));
-            return returnValue;
+            return this.ocx.get_PointScanTime(point);
         }
 
         /// <summary>
@@ -140,8 +132,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHighDriverValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.get_PointHighDriverValue(point)));
-            return returnValue;
+            return this.ocx.get_PointHighDriverValue(point);
         }
 
         public virtual void set_PointHighDriverValue(short point, double param0) {
@@ -155,8 +146,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointHighPhysicValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.get_PointHighPhysicValue(point)));
-            return returnValue;
+            return this.ocx.get_PointHighPhysicValue(point);
         }
 
         public virtual void set_PointHighPhysicValue(short point, double param0) {
@@ -170,8 +160,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointIntegral", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.get_PointIntegral(point)));
-            return returnValue;
+            return this.ocx.get_PointIntegral(point);
         }
 
         public virtual void set_PointIntegral(short point, double param0) {
@@ -185,8 +174,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLowDriverValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.get_PointLowDriverValue(point)));
-            return returnValue;
+            return this.ocx.get_PointLowDriverValue(point);
         }
 
         public virtual void set_PointLowDriverValue(short point, double param0) {
@@ -200,8 +188,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointLowPhysicValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.get_PointLowPhysicValue(point)));
-            return returnValue;
+            return this.ocx.get_PointLowPhysicValue(point);
         }
 
         public virtual void set_PointLowPhysicValue(short point, double param0) {
@@ -212,15 +199,13 @@ namespace AxHMITalkLib
         }
 
         /// <summary>
-        /// The result is cast to string, so the control must return a string. An object of another
-        /// type fails the cast here.
+        /// The name comes back as the control's string, unchanged.
         /// </summary>
         public virtual string get_PointName(short point) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue =  ((string)(this.ocx.get_PointName(point)));
-            return returnValue;
+            return this.ocx.get_PointName(point);
         }
 
         public virtual void set_PointName(short point, string param0) {
@@ -237,20 +222,18 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointNextScanDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.get_PointNextScanDate(point)));
-            return returnValue;
+            return this.ocx.get_PointNextScanDate(point);
         }
 
         /// <summary>
-        /// baseDate and seconds are doubles passed straight to the control. The result is cast to
-        /// double and uses the same date form as GetCurrentDate and GetPointNextScanDate.
+        /// baseDate and seconds are doubles passed straight to the control. The result uses the
+        /// same date form as GetCurrentDate and GetPointNextScanDate.
         /// </summary>
         public virtual double GetCalculatedDate(double baseDate, double seconds) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCalculatedDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.GetCalculatedDate(baseDate, seconds)));
-            return returnValue;
+            return this.ocx.GetCalculatedDate(baseDate, seconds);
         }
 
         /// <summary>
@@ -261,62 +244,54 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.GetCurrentDate()));
-            return returnValue;
+            return this.ocx.GetCurrentDate();
         }
 
         /// <summary>
-        /// The alarm-colour getters receive a numeric OLE colour. It is cast to uint and turned
-        /// into a System.Drawing.Color with AxHost.GetColorFromOleColor, so callers never handle
-        /// the raw number.
+        /// The alarm-colour getters receive a numeric OLE colour. It is turned into a
+        /// System.Drawing.Color with AxHost.GetColorFromOleColor, so callers never handle the raw
+        /// number.
         /// </summary>
         public virtual System.Drawing.Color GetHHAlarmColor(short point) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHHAlarmColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // A cast to uint, not int, because the OLE-colour conversion takes an unsigned value.
-            uint returnValue =  ((uint)(this.ocx.GetHHAlarmColor(point)));
-            return System.Windows.Forms.AxHost.GetColorFromOleColor(returnValue);
+            return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetHHAlarmColor(point));
         }
 
         public virtual System.Drawing.Color GetHAlarmColor(short point) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHAlarmColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnValue =  ((uint)(this.ocx.GetHAlarmColor(point)));
-            return System.Windows.Forms.AxHost.GetColorFromOleColor(returnValue);
+            return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetHAlarmColor(point));
         }
 
         public virtual System.Drawing.Color GetHRAlarmColor(short point) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHRAlarmColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnValue =  ((uint)(this.ocx.GetHRAlarmColor(point)));
-            return System.Windows.Forms.AxHost.GetColorFromOleColor(returnValue);
+            return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetHRAlarmColor(point));
         }
 
         public virtual System.Drawing.Color GetLLAlarmColor(short point) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLLAlarmColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnValue =  ((uint)(this.ocx.GetLLAlarmColor(point)));
-            return System.Windows.Forms.AxHost.GetColorFromOleColor(returnValue);
+            return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetLLAlarmColor(point));
         }
 
         public virtual System.Drawing.Color GetLAlarmColor(short point) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLAlarmColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnValue =  ((uint)(this.ocx.GetLAlarmColor(point)));
-            return System.Windows.Forms.AxHost.GetColorFromOleColor(returnValue);
+            return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetLAlarmColor(point));
         }
 
         public virtual System.Drawing.Color GetLRAlarmColor(short point) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLRAlarmColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnValue =  ((uint)(this.ocx.GetLRAlarmColor(point)));
-            return System.Windows.Forms.AxHost.GetColorFromOleColor(returnValue);
+            return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.GetLRAlarmColor(point));
         }
 
         /// <summary>
@@ -363,104 +338,91 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowPropertyPages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowPropertyPages();
-            return returnValue;
+            return this.ocx.ShowPropertyPages();
         }
 
         public virtual bool ShowImagePropertyPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowImagePropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowImagePropertyPage();
-            return returnValue;
+            return this.ocx.ShowImagePropertyPage();
         }
 
         public virtual bool ShowColorsPropertyPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowColorsPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowColorsPropertyPage();
-            return returnValue;
+            return this.ocx.ShowColorsPropertyPage();
         }
 
         public virtual bool ShowFontsPropertyPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowFontsPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowFontsPropertyPage();
-            return returnValue;
+            return this.ocx.ShowFontsPropertyPage();
         }
 
         public virtual bool ShowDriverPropertyPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowDriverPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowDriverPropertyPage();
-            return returnValue;
+            return this.ocx.ShowDriverPropertyPage();
         }
 
         public virtual bool ShowCommPropertyPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowCommPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowCommPropertyPage();
-            return returnValue;
+            return this.ocx.ShowCommPropertyPage();
         }
 
         public virtual bool ShowScanPropertyPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowScanPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowScanPropertyPage();
-            return returnValue;
+            return this.ocx.ShowScanPropertyPage();
         }
 
         public virtual bool ShowCPUPropertyPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowCPUPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowCPUPropertyPage();
-            return returnValue;
+            return this.ocx.ShowCPUPropertyPage();
         }
 
         public virtual bool ShowAboutPropertyPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowAboutPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowAboutPropertyPage();
-            return returnValue;
+            return this.ocx.ShowAboutPropertyPage();
         }
 
         public virtual bool ShowPointsPropertyPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowPointsPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowPointsPropertyPage();
-            return returnValue;
+            return this.ocx.ShowPointsPropertyPage();
         }
 
         public virtual bool ShowAlarmsPropertyPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowAlarmsPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowAlarmsPropertyPage();
-            return returnValue;
+            return this.ocx.ShowAlarmsPropertyPage();
         }
 
         public virtual bool ShowCachesPropertyPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowCachesPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowCachesPropertyPage();
-            return returnValue;
+            return this.ocx.ShowCachesPropertyPage();
         }
 
         public virtual bool ShowPIDsPropertyPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowPIDsPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowPIDsPropertyPage();
-            return returnValue;
+            return this.ocx.ShowPIDsPropertyPage();
         }
 
         /// <summary>
@@ -478,8 +440,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowInfoPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ShowInfoPropertyPage();
-            return returnValue;
+            return this.ocx.ShowInfoPropertyPage();
         }
 
         /// <summary>
@@ -489,8 +450,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentRetry", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue =  this.ocx.GetCurrentRetry();
-            return returnValue;
+            return this.ocx.GetCurrentRetry();
         }
 
         /// <summary>
@@ -501,20 +461,18 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaleDriverValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.ScaleDriverValue(point, driverValue)));
-            return returnValue;
+            return this.ocx.ScaleDriverValue(point, driverValue);
         }
 
         /// <summary>
-        /// Returns the control's success flag cast to bool. InitPointValue below sets a value too
+        /// Returns the control's success flag. InitPointValue below sets a value too
         /// but returns no flag.
         /// </summary>
         public virtual bool SetInitialPointValue(short point, double value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInitialPointValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  ((bool)(this.ocx.SetInitialPointValue(point, value)));
-            return returnValue;
+            return this.ocx.SetInitialPointValue(point, value);
         }
 
         /// <summary>
@@ -554,14 +512,13 @@ namespace AxHMITalkLib
         }
 
         /// <summary>
-        /// The message string goes to the control unchanged. The returned flag is cast to bool.
+        /// The message string goes to the control unchanged. The returned flag is the control's.
         /// </summary>
         public virtual bool TransmitMessage(string message) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TransmitMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  ((bool)(this.ocx.TransmitMessage(message)));
-            return returnValue;
+            return this.ocx.TransmitMessage(message);
         }
 
         /// <summary>
@@ -571,8 +528,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WaitForMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  ((bool)(this.ocx.WaitForMessage(message, timeout)));
-            return returnValue;
+            return this.ocx.WaitForMessage(message, timeout);
         }
 
         /// <summary>
@@ -590,20 +546,18 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResetPending", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue =  this.ocx.ResetPending();
-            return returnValue;
+            return this.ocx.ResetPending();
         }
 
         /// <summary>
-        /// header, footer, size and timeout are all passed through unchanged. The result is cast to
-        /// string.
+        /// header, footer, size and timeout are all passed through unchanged. The result is the
+        /// control's string.
         /// </summary>
         public virtual string ReadComm(string header, string footer, short size, int timeout) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadComm", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue =  ((string)(this.ocx.ReadComm(header, footer, size, timeout)));
-            return returnValue;
+            return this.ocx.ReadComm(header, footer, size, timeout);
         }
 
         /// <summary>
@@ -614,8 +568,7 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindPoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue =  this.ocx.FindPoint(pointName);
-            return returnValue;
+            return this.ocx.FindPoint(pointName);
         }
 
         public virtual void TriggerWithDeadBand() {
@@ -658,19 +611,17 @@ namespace AxHMITalkLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDateDifference", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue =  ((double)(this.ocx.GetDateDifference(lastDate, firstDate)));
-            return returnValue;
+            return this.ocx.GetDateDifference(lastDate, firstDate);
         }
 
         /// <summary>
-        /// The control's result is cast to int.
+        /// Returns the control's result as an int.
         /// </summary>
         public virtual int GetDateMilliseconds(double date) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDateMilliseconds", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue =  ((int)(this.ocx.GetDateMilliseconds(date)));
-            return returnValue;
+            return this.ocx.GetDateMilliseconds(date);
         }
 
         /// <summary>

@@ -29,8 +29,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDMinControlSignal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPIDMinControlSignal(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDMinControlSignal(point);
         }
         
         /// <summary>
@@ -52,8 +51,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDHighPhysic", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPIDHighPhysic(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDHighPhysic(point);
         }
         
         public virtual void set_PointPIDHighPhysic(short point, double param0) {
@@ -67,8 +65,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDLowPhysic", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPIDLowPhysic(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDLowPhysic(point);
         }
         
         /// <summary>
@@ -89,8 +86,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDSetPointAsPercentage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointPIDSetPointAsPercentage(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDSetPointAsPercentage(point);
         }
         
         public virtual void set_PointPIDSetPointAsPercentage(short point, bool param0) {
@@ -107,8 +103,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPWMPeriod", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPWMPeriod(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPWMPeriod(point);
         }
         
         /// <summary>
@@ -125,8 +120,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPWMSetpoint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPWMSetpoint(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPWMSetpoint(point);
         }
         
         public virtual void set_PointPWMSetpoint(short point, double param0) {
@@ -145,8 +139,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointCachePointer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object pointRetVal = ((object)(this.ocx.get_PointCachePointer(point)));
-            return pointRetVal;
+            return this.ocx.get_PointCachePointer(point);
         }
         
         /// <summary>
@@ -203,8 +196,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointLowHardLimitDate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointLowHardLimitDate(point)));
-            return pointRetVal;
+            return this.ocx.get_PointLowHardLimitDate(point);
         }
         
         public virtual void set_PointLowHardLimitDate(short point, double param0) {
@@ -222,8 +214,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointCalculationsEnabled", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointCalculationsEnabled(point)));
-            return pointRetVal;
+            return this.ocx.get_PointCalculationsEnabled(point);
         }
         
         public virtual void set_PointCalculationsEnabled(short point, bool param0) {
@@ -237,8 +228,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDControlSignal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPIDControlSignal(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDControlSignal(point);
         }
         
         public virtual void set_PointPIDControlSignal(short point, double param0) {
@@ -256,8 +246,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDControlSignalDate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPIDControlSignalDate(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDControlSignalDate(point);
         }
         
         public virtual void set_PointPIDControlSignalDate(short point, double param0) {
@@ -271,8 +260,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDEnabled", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointPIDEnabled(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDEnabled(point);
         }
         
         public virtual void set_PointPIDEnabled(short point, bool param0) {
@@ -290,8 +278,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDError", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPIDError(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDError(point);
         }
         
         public virtual void set_PointPIDError(short point, double param0) {
@@ -305,8 +292,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDErrorIntegral", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPIDErrorIntegral(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDErrorIntegral(point);
         }
         
         public virtual void set_PointPIDErrorIntegral(short point, double param0) {
@@ -320,8 +306,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDErrorRateOfChange", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPIDErrorRateOfChange(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDErrorRateOfChange(point);
         }
         
         public virtual void set_PointPIDErrorRateOfChange(short point, double param0) {
@@ -339,8 +324,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDKd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPIDKd(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDKd(point);
         }
         
         public virtual void set_PointPIDKd(short point, double param0) {
@@ -354,8 +338,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDKi", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPIDKi(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDKi(point);
         }
         
         public virtual void set_PointPIDKi(short point, double param0) {
@@ -369,8 +352,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDKp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPIDKp(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDKp(point);
         }
         
         /// <summary>
@@ -391,8 +373,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short pointRetVal = ((short)(this.ocx.get_PointPIDMode(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDMode(point);
         }
         
         /// <summary>
@@ -410,8 +391,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointPIDSetPoint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointPIDSetPoint(point)));
-            return pointRetVal;
+            return this.ocx.get_PointPIDSetPoint(point);
         }
         
         public virtual void set_PointPIDSetPoint(short point, double param0) {
@@ -428,8 +408,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointCacheDirection", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointCacheDirection(point)));
-            return pointRetVal;
+            return this.ocx.get_PointCacheDirection(point);
         }
         
         public virtual void set_PointCacheDirection(short point, bool param0) {
@@ -443,8 +422,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointCacheEnabled", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointCacheEnabled(point)));
-            return pointRetVal;
+            return this.ocx.get_PointCacheEnabled(point);
         }
         
         public virtual void set_PointCacheEnabled(short point, bool param0) {
@@ -461,8 +439,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointCacheDefaultValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointCacheDefaultValue(point)));
-            return pointRetVal;
+            return this.ocx.get_PointCacheDefaultValue(point);
         }
         
         /// <summary>
@@ -482,8 +459,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointRateOfChangeDeadBand", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointRateOfChangeDeadBand(point)));
-            return pointRetVal;
+            return this.ocx.get_PointRateOfChangeDeadBand(point);
         }
         
         public virtual void set_PointRateOfChangeDeadBand(short point, double param0) {
@@ -500,8 +476,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointUnits", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pointRetVal = ((string)(this.ocx.get_PointUnits(point)));
-            return pointRetVal;
+            return this.ocx.get_PointUnits(point);
         }
         
         /// <summary>
@@ -523,8 +498,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointHHAlarmDeclared", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointHHAlarmDeclared(point)));
-            return pointRetVal;
+            return this.ocx.get_PointHHAlarmDeclared(point);
         }
         
         /// <summary>
@@ -542,8 +516,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointHAlarmDeclared", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointHAlarmDeclared(point)));
-            return pointRetVal;
+            return this.ocx.get_PointHAlarmDeclared(point);
         }
         
         public virtual void set_PointHAlarmDeclared(short point, bool param0) {
@@ -557,8 +530,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointHRAlarmDeclared", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointHRAlarmDeclared(point)));
-            return pointRetVal;
+            return this.ocx.get_PointHRAlarmDeclared(point);
         }
         
         public virtual void set_PointHRAlarmDeclared(short point, bool param0) {
@@ -572,8 +544,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointLLAlarmDeclared", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointLLAlarmDeclared(point)));
-            return pointRetVal;
+            return this.ocx.get_PointLLAlarmDeclared(point);
         }
         
         public virtual void set_PointLLAlarmDeclared(short point, bool param0) {
@@ -587,8 +558,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointLAlarmDeclared", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointLAlarmDeclared(point)));
-            return pointRetVal;
+            return this.ocx.get_PointLAlarmDeclared(point);
         }
         
         public virtual void set_PointLAlarmDeclared(short point, bool param0) {
@@ -602,8 +572,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointLRAlarmDeclared", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointLRAlarmDeclared(point)));
-            return pointRetVal;
+            return this.ocx.get_PointLRAlarmDeclared(point);
         }
         
         public virtual void set_PointLRAlarmDeclared(short point, bool param0) {
@@ -621,8 +590,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointHHAlarmToleranceExceeded", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointHHAlarmToleranceExceeded(point)));
-            return pointRetVal;
+            return this.ocx.get_PointHHAlarmToleranceExceeded(point);
         }
         
         public virtual void set_PointHHAlarmToleranceExceeded(short point, bool param0) {
@@ -636,8 +604,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointHAlarmToleranceExceeded", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointHAlarmToleranceExceeded(point)));
-            return pointRetVal;
+            return this.ocx.get_PointHAlarmToleranceExceeded(point);
         }
         
         public virtual void set_PointHAlarmToleranceExceeded(short point, bool param0) {
@@ -651,8 +618,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointHRAlarmToleranceExceeded", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointHRAlarmToleranceExceeded(point)));
-            return pointRetVal;
+            return this.ocx.get_PointHRAlarmToleranceExceeded(point);
         }
         
         public virtual void set_PointHRAlarmToleranceExceeded(short point, bool param0) {
@@ -666,8 +632,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointLLAlarmToleranceExceeded", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointLLAlarmToleranceExceeded(point)));
-            return pointRetVal;
+            return this.ocx.get_PointLLAlarmToleranceExceeded(point);
         }
         
         public virtual void set_PointLLAlarmToleranceExceeded(short point, bool param0) {
@@ -681,8 +646,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointLAlarmToleranceExceeded", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointLAlarmToleranceExceeded(point)));
-            return pointRetVal;
+            return this.ocx.get_PointLAlarmToleranceExceeded(point);
         }
         
         public virtual void set_PointLAlarmToleranceExceeded(short point, bool param0) {
@@ -696,8 +660,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointLRAlarmToleranceExceeded", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pointRetVal = ((bool)(this.ocx.get_PointLRAlarmToleranceExceeded(point)));
-            return pointRetVal;
+            return this.ocx.get_PointLRAlarmToleranceExceeded(point);
         }
         
         public virtual void set_PointLRAlarmToleranceExceeded(short point, bool param0) {
@@ -715,8 +678,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointLastScanDate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointLastScanDate(point)));
-            return pointRetVal;
+            return this.ocx.get_PointLastScanDate(point);
         }
         
         public virtual void set_PointLastScanDate(short point, double param0) {
@@ -730,8 +692,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointHighHardLimitDate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointHighHardLimitDate(point)));
-            return pointRetVal;
+            return this.ocx.get_PointHighHardLimitDate(point);
         }
         
         /// <summary>
@@ -752,8 +713,7 @@ namespace AxHMITalkLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PointLLAlarmThreshold", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double pointRetVal = ((double)(this.ocx.get_PointLLAlarmThreshold(point)));
-            return pointRetVal;
+            return this.ocx.get_PointLLAlarmThreshold(point);
         }
     }
 }
