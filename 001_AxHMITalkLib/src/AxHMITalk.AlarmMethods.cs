@@ -386,8 +386,8 @@ namespace AxHMITalkLib {
         /// Call HMITalkLib method PointPreviousRateOfChange
         /// </summary>
         public virtual double get_PointPreviousRateOfChange(short point) {
-            // The previous rate of change is read under the guard. The class exposes only a getter
-            // for it.
+            // The previous rate of change is read under the guard. Its setter is in
+            // AxHMITalk.PidMethods.cs.
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PointPreviousRateOfChange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }

@@ -183,7 +183,7 @@ namespace AxHMITalkLib
         }
 
         /// <summary>
-        /// Low alarm hysteresis. This wrapper exposes only a getter for it.
+        /// Low alarm hysteresis. Its setter is in AxHMITalk.AlarmMethods.cs.
         /// </summary>
         public virtual double get_PointLAlarmHysteresis(short point)
         {
@@ -477,8 +477,8 @@ namespace AxHMITalkLib
         }
 
         /// <summary>
-        /// HR members expose the rate alarm. This wrapper offers only part of that set, so code
-        /// using it cannot assume a setter exists for every getter.
+        /// HR members expose the rate alarm. Only part of that set is in this file; the rest is in
+        /// AxHMITalk.AlarmMethods.cs.
         /// </summary>
         public virtual double get_PointHRAlarmTimeTolerance(short point)
         {
@@ -517,7 +517,7 @@ namespace AxHMITalkLib
         }
 
         /// <summary>
-        /// Rate alarm elapsed time. This wrapper has a getter only.
+        /// Rate alarm elapsed time. Its setter is in AxHMITalk.AlarmMethods.cs.
         /// </summary>
         public virtual double get_PointHRAlarmElapsedTime(short point)
         {
@@ -529,7 +529,8 @@ namespace AxHMITalkLib
         }
 
         /// <summary>
-        /// Next scan date for a point. It is write-only here and forwarded as a raw double.
+        /// Next scan date for a point, forwarded as a raw double. Its getter is in
+        /// AxHMITalk.MethodsAndSink.cs.
         /// </summary>
         public virtual void set_PointNextScanDate(short point, double param0)
         {

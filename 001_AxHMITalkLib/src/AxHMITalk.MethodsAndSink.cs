@@ -216,7 +216,7 @@ namespace AxHMITalkLib
         }
 
         /// <summary>
-        /// Read-only. No setter for the next scan date is exposed.
+        /// The setter for the next scan date is in AxHMITalk.Core.cs.
         /// </summary>
         public virtual double get_PointNextScanDate(short point) {
             if ((this.ocx == null)) {

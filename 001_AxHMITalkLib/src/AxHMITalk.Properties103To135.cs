@@ -640,9 +640,9 @@ namespace AxHMITalkLib
         }
 
         /// <summary>
-        /// The HR group starts at 0x7f, which is 0x73 plus 0x0c. It has only nine members, from
-        /// TimeTolerances through Notifieds, so this class has no HR NotifiedCounts, NotifiedDates
-        /// or Thresholds.
+        /// The HR group starts at 0x7f, which is 0x73 plus 0x0c. Nine of its members are here, from
+        /// TimeTolerances through Notifieds; the HR NotifiedCounts, NotifiedDates and Thresholds
+        /// follow at 136 to 138 in AxHMITalk.Properties136To168.cs.
         /// </summary>
         [DispId(0x7f)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -844,8 +844,7 @@ namespace AxHMITalkLib
         }
 
         /// <summary>
-        /// 0x87 is the highest id declared in this class, and it closes the HR group at nine
-        /// members.
+        /// 0x87 is the highest id declared in this file, and it closes the nine HR members here.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(0x87)]
