@@ -5,11 +5,11 @@ using System.Runtime.InteropServices;
 namespace HMITalkLib
 {
     /// <summary>
-    /// Dispatch-only interface: InterfaceType(2) routes every call through IDispatch::Invoke by
+    /// Dispatch-only interface: InterfaceIsIDispatch routes every call through IDispatch::Invoke by
     /// DispId, not by vtable slot, so member order here does not matter but each DispId must match
-    /// the control's type library exactly. TypeLibType(4112) marks it hidden and dispatchable.
+    /// the control's type library exactly. The TypeLibType flags mark it hidden and dispatchable.
     /// </summary>
-    [ComImport, Guid("5E1C1B27-94B1-11D0-B18F-0000E8CA3ED9"), TypeLibType(4112), InterfaceType(2)]
+    [ComImport, Guid("5E1C1B27-94B1-11D0-B18F-0000E8CA3ED9"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DHMITalk
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace HMITalkLib
     /// Only Click and DblClick carry DispIds here: they are the OLE stock events (-600, -601).
     /// The control's own DispIds for the other events are not known from these files.
     /// </summary>
-    [ComImport, Guid("5E1C1B28-94B1-11D0-B18F-0000E8CA3ED9"), TypeLibType(4096), InterfaceType(2)]
+    [ComImport, Guid("5E1C1B28-94B1-11D0-B18F-0000E8CA3ED9"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DHMITalkEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
