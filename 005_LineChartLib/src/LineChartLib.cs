@@ -52,26 +52,25 @@ namespace LineChartLib {
         /// <summary>
         /// The parameters follow the order of the events interface: button, shift state, x, then y.
         /// The x and y values are pixel positions, as the stdole.OLE_XPOS_PIXELS and
-        /// OLE_YPOS_PIXELS aliases show. The short letter names carry no meaning of their own, and
-        /// only their position matters.
+        /// OLE_YPOS_PIXELS aliases show.
         /// </summary>
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short Button, short Shift, int x, int y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, x, y);
                 return;
             }
         }
 
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short Button, short Shift, int x, int y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, x, y);
                 return;
             }
         }
 
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short Button, short Shift, int x, int y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, x, y);
                 return;
             }
         }
