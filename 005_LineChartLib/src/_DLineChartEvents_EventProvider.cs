@@ -83,7 +83,7 @@ namespace LineChartLib {
                         5, 116, 88, 10, 15, 96, 209, 17, 166, 185, 
                         0, 0, 232, 23, 128, 211});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out tmpConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPoint = tmpConnectionPoint;
             // Init runs whenever m_ConnectionPoint is null, including after the last handler was
             // removed, so each new connection starts with an empty helper list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -113,7 +113,7 @@ namespace LineChartLib {
                 // The cookie from Advise is the only key Unadvise accepts, so it is kept on the
                 // helper.
                 helper.m_dwCookie = cookie;
-                helper.m_ClickDelegate = ((_DLineChartEvents_ClickEventHandler)(handler));
+                helper.m_ClickDelegate = handler;
                 // The helper is listed only after Advise succeeds. If Advise throws, nothing is
                 // added and the finally block still releases the lock.
                 m_aEventSinkHelpers.Add(helper);
@@ -192,7 +192,7 @@ namespace LineChartLib {
                 // As in add_Click, each call makes its own helper and cookie.
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_DblClickDelegate = ((_DLineChartEvents_DblClickEventHandler)(handler));
+                helper.m_DblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -259,7 +259,7 @@ namespace LineChartLib {
                 // As in add_Click, each call makes its own helper and cookie.
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_MouseDownDelegate = ((_DLineChartEvents_MouseDownEventHandler)(handler));
+                helper.m_MouseDownDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -326,7 +326,7 @@ namespace LineChartLib {
                 // As in add_Click, each call makes its own helper and cookie.
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_MouseMoveDelegate = ((_DLineChartEvents_MouseMoveEventHandler)(handler));
+                helper.m_MouseMoveDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -393,7 +393,7 @@ namespace LineChartLib {
                 // As in add_Click, each call makes its own helper and cookie.
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_MouseUpDelegate = ((_DLineChartEvents_MouseUpEventHandler)(handler));
+                helper.m_MouseUpDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally {
