@@ -73,16 +73,16 @@ namespace LineChartLib {
         ///Initalizes the conneciton point
         ///</summary>
         private void Init() {
-            System.Guid tmp;
+            System.Guid riid;
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint;
             tmpConnectionPoint = null;
             // This is the interface ID passed to FindConnectionPoint. It must match the event
             // interface the component fires, or FindConnectionPoint fails with a COMException and
             // no connection point is stored.
-            tmp = new System.Guid(new byte[] { 
+            riid = new System.Guid(new byte[] { 
                         5, 116, 88, 10, 15, 96, 209, 17, 166, 185, 
                         0, 0, 232, 23, 128, 211});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out tmpConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             // Init runs whenever m_ConnectionPoint is null, including after the last handler was
             // removed, so each new connection starts with an empty helper list.
