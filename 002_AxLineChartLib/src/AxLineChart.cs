@@ -897,9 +897,8 @@ namespace AxLineChartLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPenAverage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast adds nothing to the control's double result. The value is returned as
-            // received.
-            double retVal = ((double)(ocx.GetPenAverage(pen)));
+            // The control's double result is returned as received.
+            double retVal = ocx.GetPenAverage(pen);
             return retVal;
         }
         
@@ -911,7 +910,7 @@ namespace AxLineChartLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPenValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(ocx.GetPenValue(pen, sample)));
+            double retVal = ocx.GetPenValue(pen, sample);
             return retVal;
         }
         
