@@ -3663,7 +3663,7 @@ namespace NetTalk
             if (_connecting) { AppendPanelText(false, SetLastDriverStatus("[0500] STATUS: " + XLate("[[Connection is still being opened||La conexión se está aún abriendo]]"))); return ErrorCreatingThread(false); }
             if (_closingConnection) { AppendPanelText(false, SetLastDriverStatus("[0501] STATUS: " + XLate("[[Connection is being closed||La conexión se está cerrando]]"))); return ErrorCreatingThread(false); }
             if (_calldriverlocked || _threadRunning) { AppendPanelText(false, SetLastDriverStatus("[0502] STATUS: " + XLate("[[Connection is busy||La conexión está siendo utilizada]]"))); return false; }
-            if (NumPoints > 1000) { AppendPanelText(false, SetLastDriverStatus("[0503] STATUS: " + XLate("[[Max. allowed NumPoints is||La máxima cantidad de puntos permitida es]]") + " 1000")); return ErrorCreatingThread(false); }
+            if (NumPoints > MAXPOINTS) { AppendPanelText(false, SetLastDriverStatus("[0503] STATUS: " + XLate("[[Max. allowed NumPoints is||La máxima cantidad de puntos permitida es]]") + " 1000")); return ErrorCreatingThread(false); }
 
             this._calldriverlocked = true;
             this._blockingMode = BlockingMode;
