@@ -402,8 +402,7 @@ namespace NetTalk
                 if (lStream == null) { lStream = this.GetType().Module.Assembly.GetManifestResourceStream(System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".Resources." + image); };
                 if (lStream != null)
                 {
-                    Image wImage = Image.FromStream(lStream);
-                    return wImage;
+                    return Image.FromStream(lStream);
                 }
             }
             catch (System.Exception exc)
@@ -2226,9 +2225,9 @@ namespace NetTalk
                     outputFile.Write(Environment.NewLine + Environment.NewLine + XLate("*** [[CAPTURED DATA FROM DRIVER||INFORMACION CAPTURADA DEL DRIVER]] ***") + Environment.NewLine);
                     outputFile.Write(XLate("[[DATE||FECHA]]: ") + GetDateStamp(2) + Environment.NewLine + Environment.NewLine);
 
-                    outputFile.Write(GetConnectionParameters().ToString() + Environment.NewLine);
+                    outputFile.Write(GetConnectionParameters() + Environment.NewLine);
 
-                    outputFile.Write(GetDriverParameters().ToString() + Environment.NewLine);
+                    outputFile.Write(GetDriverParameters() + Environment.NewLine);
                 }
             }
             catch { }
@@ -4020,7 +4019,7 @@ namespace NetTalk
                         // _rxsize is non-zero only when an earlier reply in this same exchange was
                         // received, so T3 is a gap between consecutive frames and does not delay
                         // the first request.
-                        if (_rxsize > (ushort)0)
+                        if (_rxsize > 0)
                         {
                             if ((this._linkType == 1 ? this._tcpIpT3Delay : this._commT3Delay) > 0)
                             {
@@ -4240,7 +4239,7 @@ namespace NetTalk
                             }
                         }
 
-                        if (_rxcount > (ushort)0)
+                        if (_rxcount > 0)
                         {
                             // 6a > DLLGetRxSize
                             if (this.MonitorMode == MonitorModes.TxRx)
@@ -4518,7 +4517,7 @@ namespace NetTalk
                 {
                     // The first run compares against the initial -1, so every point whose value is
                     // not -1 is marked changed.
-                    this.PointValuesChanged[p] = ((double)LastPointValues[p] != dll.DLLGetPointValue((ushort)p));
+                    this.PointValuesChanged[p] = (LastPointValues[p] != dll.DLLGetPointValue((ushort)p));
                 }
             }
             catch { }
