@@ -596,12 +596,12 @@ namespace NetTalk {
 				// Returns 1 when the driver reports a positive result, 0 when it does not, and -1
 				// when the driver is not loaded or the call throws.
 				if (this.fptrDLLSafeInitDriver != IntPtr.Zero) {
-					short rere = DLLSafeInitDriverinv(
+					short result = DLLSafeInitDriverinv(
 						Platform, LinkType, OcxIDNumber, Name, DriverDataType, DriverNumPoints,
 						DriverP0, DriverP1, DriverP2, DriverP3, DriverP4, DriverP5, DriverP6, DriverP7, DriverP8, DriverP9,
 						PCId, CommPort, CommTimeout, CommT1Delay, CommT2Delay, CommT3Delay,
 						CommSkipEcho, CommSetRTSWhileTransmitting, CommSetRTSWhileReceiving, CommHandle);
-					if (rere > 0) {
+					if (result > 0) {
 						// Initial values and texts are pushed into the driver only for DataType 2
 						// or 3. PointValues and PointTexts must then hold at least DriverNumPoints
 						// entries, or the IndexOutOfRange is caught and the method returns -1
