@@ -150,9 +150,9 @@ namespace DriverTest
 				// tbNumPoints.Text before P0..P9. Each assignment would otherwise re-parse and
 				// rebuild the grid from half-updated fields.
 				RemoveEvents();
-				loadXmlConfigurationFile(Environment.GetCommandLineArgs()[1].ToString());
+				loadXmlConfigurationFile(Environment.GetCommandLineArgs()[1]);
 				AddEvents();
-				SetCaption(Environment.GetCommandLineArgs()[1].ToString());
+				SetCaption(Environment.GetCommandLineArgs()[1]);
 			}
 		}
 

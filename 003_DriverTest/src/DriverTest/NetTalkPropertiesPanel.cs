@@ -382,7 +382,7 @@ namespace DriverTest
       tcpipAddressTextBox.Anchor = AnchorStyles.None;
       tcpipAddressTextBox.Width = 100;
       // The address is stored as text and shown as is. No format check is made here or on edit.
-      tcpipAddressTextBox.Text = server.TcpIpAddress.ToString();
+      tcpipAddressTextBox.Text = server.TcpIpAddress;
       tcpipAddressTextBox.TextChanged += tcpipAddressTextBox_TextChanged;
 
       // Setup the tcpip port label and text box

@@ -252,7 +252,7 @@ namespace NetTalkComponent
 							// GetRunningBitMode.
 							execute = nettalk.SyncReadAnalog(Application.StartupPath + "\\" +nettalkParameters.commandparameters.drivername +
 							"." + nettalk.GetRunningBitMode() + ".tlk"
-							, (int)nettalkParameters.commandparameters.drivernumpoints
+							, nettalkParameters.commandparameters.drivernumpoints
 							, nettalkParameters.commandparameters.driverp0
 							, nettalkParameters.commandparameters.driverp1
 							, nettalkParameters.commandparameters.driverp2
@@ -268,7 +268,7 @@ namespace NetTalkComponent
 						case CommandParameters.NetTalkMethod.ReadBinary:
 							execute = nettalk.SyncReadBinary(Application.StartupPath + "\\" +nettalkParameters.commandparameters.drivername +
 							"." + nettalk.GetRunningBitMode() + ".tlk"
-							, (int)nettalkParameters.commandparameters.drivernumpoints
+							, nettalkParameters.commandparameters.drivernumpoints
 							, nettalkParameters.commandparameters.driverp0
 							, nettalkParameters.commandparameters.driverp1
 							, nettalkParameters.commandparameters.driverp2
@@ -284,7 +284,7 @@ namespace NetTalkComponent
 						case CommandParameters.NetTalkMethod.WriteAnalog:
 							execute = nettalk.SyncWriteAnalog(Application.StartupPath + "\\" +nettalkParameters.commandparameters.drivername +
 							"." + nettalk.GetRunningBitMode() + ".tlk"
-							, (int)nettalkParameters.commandparameters.drivernumpoints
+							, nettalkParameters.commandparameters.drivernumpoints
 							, nettalkParameters.commandparameters.driverp0
 							, nettalkParameters.commandparameters.driverp1
 							, nettalkParameters.commandparameters.driverp2
@@ -300,7 +300,7 @@ namespace NetTalkComponent
 						case CommandParameters.NetTalkMethod.WriteBinary:
 							execute = nettalk.SyncWriteBinary(Application.StartupPath + "\\" + nettalkParameters.commandparameters.drivername +
 							"." + nettalk.GetRunningBitMode() + ".tlk"
-							, (int)nettalkParameters.commandparameters.drivernumpoints
+							, nettalkParameters.commandparameters.drivernumpoints
 							, nettalkParameters.commandparameters.driverp0
 							, nettalkParameters.commandparameters.driverp1
 							, nettalkParameters.commandparameters.driverp2
