@@ -558,7 +558,7 @@ namespace DriverTest
 
 				CommandParameters.NetTalkErrorCode result = nettalkController.CallNetTalk(panelmode, disconnect);
 
-				if((int)result == 0)
+				if(result == CommandParameters.NetTalkErrorCode.CommandOK)
 				{
 					if(
 						nettalkController.nettalkParameters.commandparameters.drivermethod == CommandParameters.NetTalkMethod.ReadAnalog ||

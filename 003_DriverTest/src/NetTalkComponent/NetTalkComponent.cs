@@ -426,9 +426,9 @@ namespace NetTalkComponent
 					{
 						nettalkParameters.commandparameters.drivernumpoints = 1;
 					}
-					if (nettalkParameters.commandparameters.drivernumpoints > 1000)
+					if (nettalkParameters.commandparameters.drivernumpoints > NetTalk.NetTalk.MAXPOINTS)
 					{
-						nettalkParameters.commandparameters.drivernumpoints = 1000;
+						nettalkParameters.commandparameters.drivernumpoints = NetTalk.NetTalk.MAXPOINTS;
 					}
 				}
 				else
@@ -531,7 +531,7 @@ namespace NetTalkComponent
 
 				if (nettalkParameters.commandparameters.drivername.Length > 2
 				&& nettalkParameters.commandparameters.drivernumpoints > 0
-				&& nettalkParameters.commandparameters.drivernumpoints <= 1000)
+				&& nettalkParameters.commandparameters.drivernumpoints <= NetTalk.NetTalk.MAXPOINTS)
 				{
 					return true;
 				}
