@@ -361,19 +361,19 @@ namespace DriverTest
         {
             try
             {
-                string txt_pointvalues = string.Empty;
+                string txt_pointtexts = string.Empty;
                 for (int i = 0; i < pointMap.Count; i++)
                 {
-                    if (txt_pointvalues != string.Empty)
+                    if (txt_pointtexts != string.Empty)
                     {
-                        txt_pointvalues += ",";
+                        txt_pointtexts += ",";
                     }
                     // Quotes and commas inside a text are not escaped, so a text holding either
                     // one makes the entry boundaries ambiguous for anything that splits this
                     // string later.
-                    txt_pointvalues += "\"" + pointMap[i].Text + "\"";
+                    txt_pointtexts += "\"" + pointMap[i].Text + "\"";
                 }
-                return txt_pointvalues;
+                return txt_pointtexts;
             }
             catch (Exception)
             {
