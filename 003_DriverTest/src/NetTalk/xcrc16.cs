@@ -6,8 +6,8 @@ namespace NetTalk
 	internal class xcrc16 
 	{
 		/// <summary>
-		/// Starts at 0xFFFF and shifts right, XOR-ing polybase after each set low bit; only the low
-		/// byte of each char affects the value.
+		/// Starts at 0xFFFF and shifts right, XOR-ing polybase after each set low bit; each char is
+		/// XOR-ed in whole, so a char above 0xFF changes the high byte too.
 		/// </summary>
 		public string CRC16(string cache, ushort polybase)
 		{
