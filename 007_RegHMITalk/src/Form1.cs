@@ -177,9 +177,9 @@ namespace RegHMITalk
         /// </summary>
         private bool UnregRegSvr32(string regsvr32tool, string assemblyName, string assemblyName2)
         {
-            int swSuccess = RegSvr32(regsvr32tool, assemblyName, "/u");
+            int unregExitCode = RegSvr32(regsvr32tool, assemblyName, "/u");
 
-            if (swSuccess == OK_EXIT_CODE)
+            if (unregExitCode == OK_EXIT_CODE)
             {
                 if (chkCopyOcxs.Checked)
                 {
@@ -231,7 +231,7 @@ namespace RegHMITalk
 
                     // A failed silent run is retried without /s, so Regsvr32 can show its own
                     // message about the cause.
-                    if (regExitCode != 0) regExitCode = CallRegSvr32(regsvr32tool, ocx, switches, false);
+                    if (regExitCode != OK_EXIT_CODE) regExitCode = CallRegSvr32(regsvr32tool, ocx, switches, false);
 
                     if (regExitCode == OK_EXIT_CODE)
                     {
