@@ -898,8 +898,7 @@ namespace AxLineChartLib {
                 throw new AxHost.InvalidActiveXStateException("GetPenAverage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's double result is returned as received.
-            double retVal = ocx.GetPenAverage(pen);
-            return retVal;
+            return ocx.GetPenAverage(pen);
         }
         
         /// <summary>
@@ -910,8 +909,7 @@ namespace AxLineChartLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPenValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ocx.GetPenValue(pen, sample);
-            return retVal;
+            return ocx.GetPenValue(pen, sample);
         }
         
         /// <summary>
@@ -922,8 +920,7 @@ namespace AxLineChartLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetPenValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.SetPenValue(pen, sample, value);
-            return retVal;
+            return ocx.SetPenValue(pen, sample, value);
         }
         
         /// <summary>
@@ -965,72 +962,63 @@ namespace AxLineChartLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowPropertyPages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.ShowPropertyPages();
-            return retVal;
+            return ocx.ShowPropertyPages();
         }
         
         public virtual bool ShowPen1PropertyPage() {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowPen1PropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.ShowPen1PropertyPage();
-            return retVal;
+            return ocx.ShowPen1PropertyPage();
         }
         
         public virtual bool ShowPen2PropertyPage() {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowPen2PropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.ShowPen2PropertyPage();
-            return retVal;
+            return ocx.ShowPen2PropertyPage();
         }
         
         public virtual bool ShowPen3PropertyPage() {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowPen3PropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.ShowPen3PropertyPage();
-            return retVal;
+            return ocx.ShowPen3PropertyPage();
         }
         
         public virtual bool ShowPen4PropertyPage() {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowPen4PropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.ShowPen4PropertyPage();
-            return retVal;
+            return ocx.ShowPen4PropertyPage();
         }
         
         public virtual bool ShowGridPropertyPage() {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowGridPropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.ShowGridPropertyPage();
-            return retVal;
+            return ocx.ShowGridPropertyPage();
         }
         
         public virtual bool ShowZonesPropertyPage() {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowZonesPropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.ShowZonesPropertyPage();
-            return retVal;
+            return ocx.ShowZonesPropertyPage();
         }
         
         public virtual bool ShowColorsPropertyPage() {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowColorsPropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.ShowColorsPropertyPage();
-            return retVal;
+            return ocx.ShowColorsPropertyPage();
         }
         
         public virtual bool ShowAboutPropertyPage() {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowAboutPropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.ShowAboutPropertyPage();
-            return retVal;
+            return ocx.ShowAboutPropertyPage();
         }
         
         /// <summary>
