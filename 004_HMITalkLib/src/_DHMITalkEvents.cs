@@ -8,7 +8,7 @@ namespace HMITalkLib
     /// The control's outgoing (source) dispatch interface. The sink helper and the AxHost
     /// multicaster implement it; its GUID follows the dispatch interface (..27) on the same base.
     /// Only Click and DblClick carry DispIds here: they are the OLE stock events (-600, -601).
-    /// The control's own DispIds for the other events are not known from these files.
+    /// The other events carry no DispId here.
     /// </summary>
     [ComImport, Guid("5E1C1B28-94B1-11D0-B18F-0000E8CA3ED9"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DHMITalkEvents

@@ -75,11 +75,11 @@ namespace NetTalk {
     public interface INetTalk
     {
         /// <summary>
-        /// The loaded driver's link type. Returns 1 if the driver was not loaded.
+        /// The open connection's link type: 0 on a serial port, 1 on TCP/IP, -1 while no link is open.
         /// </summary>
         short LinkType
         {
-            // The value is a short, not an enum, and 1 is reserved for "no driver loaded".
+            // The value is a short, not an enum, and -1 is reserved for "no link open".
             get;
         }
 
