@@ -897,7 +897,6 @@ namespace AxLineChartLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPenAverage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The control's double result is returned as received.
             return ocx.GetPenAverage(pen);
         }
         
